@@ -1,0 +1,9 @@
+namespace quavovo
+{
+    public class MyClass
+    {
+        public MyClass()
+        {
+        }
+    }
+}

@@ -1,0 +1,405 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Mivoto.Device {
+	public partial class IDT_UniPayIII : global::Java.Lang.Object {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='config_getXMLVersionInfo' and count(parameter)=0]"
+		[global::Android.Runtime.RegisterAttribute ("config_getXMLVersionInfo", "()Ljava/lang/String;", "GetConfig_getXMLVersionInfoHandler")]
+		public virtual unsafe string Config_getXMLVersionInfo ()
+		{
+			if (id_config_getXMLVersionInfo == IntPtr.Zero)
+				id_config_getXMLVersionInfo = JNIEnv.GetMethodID (class_ref, "config_getXMLVersionInfo", "()Ljava/lang/String;");
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_config_getXMLVersionInfo), JniHandleOwnership.TransferLocalRef);
+			else
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_getXMLVersionInfo", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate GetConfig_loadingConfigurationXMLFile_ZHandler ()
+		{
+			if (cb_config_loadingConfigurationXMLFile_Z == null)
+				cb_config_loadingConfigurationXMLFile_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool, bool>) n_Config_loadingConfigurationXMLFile_Z);
+			return cb_config_loadingConfigurationXMLFile_Z;
+		}
+
+		static bool n_Config_loadingConfigurationXMLFile_Z (IntPtr jnienv, IntPtr native__this, bool updateAutomatically)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Config_loadingConfigurationXMLFile (updateAutomatically);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='config_loadingConfigurationXMLFile' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[global::Android.Runtime.RegisterAttribute ("config_loadingConfigurationXMLFile", "(Z)Z", "GetConfig_loadingConfigurationXMLFile_ZHandler")]
+		public virtual unsafe bool Config_loadingConfigurationXMLFile (bool updateAutomatically)
+		{
+			if (id_config_loadingConfigurationXMLFile_Z == IntPtr.Zero)
+				id_config_loadingConfigurationXMLFile_Z = JNIEnv.GetMethodID (class_ref, "config_loadingConfigurationXMLFile", "(Z)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (updateAutomatically);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod  (Handle, id_config_loadingConfigurationXMLFile_Z, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_loadingConfigurationXMLFile", "(Z)Z"), __args);
+		}
+
+		static Delegate GetConfig_setXMLFileNameWithPath_Ljava_lang_String_Handler ()
+		{
+			if (cb_config_setXMLFileNameWithPath_Ljava_lang_String_ == null)
+				cb_config_setXMLFileNameWithPath_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Config_setXMLFileNameWithPath_Ljava_lang_String_);
+			return cb_config_setXMLFileNameWithPath_Ljava_lang_String_;
+		}
+
+		static void n_Config_setXMLFileNameWithPath_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_path)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
+			__this.Config_setXMLFileNameWithPath (path);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='config_setXMLFileNameWithPath' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.RegisterAttribute ("config_setXMLFileNameWithPath", "(Ljava/lang/String;)V", "GetConfig_setXMLFileNameWithPath_Ljava_lang_String_Handler")]
+		public virtual unsafe void Config_setXMLFileNameWithPath (string path)
+		{
+			if (id_config_setXMLFileNameWithPath_Ljava_lang_String_ == IntPtr.Zero)
+				id_config_setXMLFileNameWithPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "config_setXMLFileNameWithPath", "(Ljava/lang/String;)V");
+			IntPtr native_path = JNIEnv.NewString (path);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_path);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_config_setXMLFileNameWithPath_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_setXMLFileNameWithPath", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_path);
+			}
+		}
+
+		static Delegate GetCtls_cancelTransactionHandler ()
+		{
+			if (cb_ctls_cancelTransaction == null)
+				cb_ctls_cancelTransaction = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_Ctls_cancelTransaction);
+			return cb_ctls_cancelTransaction;
+		}
+
+		static int n_Ctls_cancelTransaction (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Ctls_cancelTransaction ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_cancelTransaction' and count(parameter)=0]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_cancelTransaction", "()I", "GetCtls_cancelTransactionHandler")]
+		public virtual unsafe int Ctls_cancelTransaction ()
+		{
+			if (id_ctls_cancelTransaction == IntPtr.Zero)
+				id_ctls_cancelTransaction = JNIEnv.GetMethodID (class_ref, "ctls_cancelTransaction", "()I");
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod  (Handle, id_ctls_cancelTransaction);
+			else
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_cancelTransaction", "()I"));
+		}
+
+		static Delegate GetCtls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_Ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_getAllConfigurationGroups (respData);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_getAllConfigurationGroups' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_getAllConfigurationGroups", "(Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_getAllConfigurationGroups (global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_getAllConfigurationGroups", "(Lcom/mivoto/device/ResDataStruct;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (respData);
+			int __ret;
+			if (GetType () == ThresholdType)
+				__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_, __args);
+			else
+				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_getAllConfigurationGroups", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
+			return __ret;
+		}
+
+		static Delegate GetCtls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr, int>) n_Ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, int group, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_getConfigurationGroup (group, respData);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_getConfigurationGroup' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_getConfigurationGroup", "(ILcom/mivoto/device/ResDataStruct;)I", "GetCtls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_getConfigurationGroup (int group, global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_getConfigurationGroup", "(ILcom/mivoto/device/ResDataStruct;)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (group);
+			__args [1] = new JValue (respData);
+			int __ret;
+			if (GetType () == ThresholdType)
+				__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_, __args);
+			else
+				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_getConfigurationGroup", "(ILcom/mivoto/device/ResDataStruct;)I"), __args);
+			return __ret;
+		}
+
+		static Delegate GetCtls_removeAllApplicationDataHandler ()
+		{
+			if (cb_ctls_removeAllApplicationData == null)
+				cb_ctls_removeAllApplicationData = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_Ctls_removeAllApplicationData);
+			return cb_ctls_removeAllApplicationData;
+		}
+
+		static int n_Ctls_removeAllApplicationData (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Ctls_removeAllApplicationData ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_removeAllApplicationData' and count(parameter)=0]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_removeAllApplicationData", "()I", "GetCtls_removeAllApplicationDataHandler")]
+		public virtual unsafe int Ctls_removeAllApplicationData ()
+		{
+			if (id_ctls_removeAllApplicationData == IntPtr.Zero)
+				id_ctls_removeAllApplicationData = JNIEnv.GetMethodID (class_ref, "ctls_removeAllApplicationData", "()I");
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod  (Handle, id_ctls_removeAllApplicationData);
+			else
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeAllApplicationData", "()I"));
+		}
+
+		static Delegate GetCtls_removeAllCAPKHandler ()
+		{
+			if (cb_ctls_removeAllCAPK == null)
+				cb_ctls_removeAllCAPK = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_Ctls_removeAllCAPK);
+			return cb_ctls_removeAllCAPK;
+		}
+
+		static int n_Ctls_removeAllCAPK (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Ctls_removeAllCAPK ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_removeAllCAPK' and count(parameter)=0]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_removeAllCAPK", "()I", "GetCtls_removeAllCAPKHandler")]
+		public virtual unsafe int Ctls_removeAllCAPK ()
+		{
+			if (id_ctls_removeAllCAPK == IntPtr.Zero)
+				id_ctls_removeAllCAPK = JNIEnv.GetMethodID (class_ref, "ctls_removeAllCAPK", "()I");
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod  (Handle, id_ctls_removeAllCAPK);
+			else
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeAllCAPK", "()I"));
+		}
+
+		static Delegate GetCtls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_aid, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string aid = JNIEnv.GetString (native_aid, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_removeApplicationData (aid, respData);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_removeApplicationData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_removeApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_removeApplicationData (string aid, global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_removeApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I");
+			IntPtr native_aid = JNIEnv.NewString (aid);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_aid);
+				__args [1] = new JValue (respData);
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_, __args);
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I"), __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_aid);
+			}
+		}
+
+		static Delegate GetCtls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_capk, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			byte[] capk = (byte[]) JNIEnv.GetArray (native_capk, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_removeCAPK (capk, respData);
+			if (capk != null)
+				JNIEnv.CopyArray (capk, native_capk);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_removeCAPK' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_removeCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_removeCAPK (byte[] capk, global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_removeCAPK", "([BLcom/mivoto/device/ResDataStruct;)I");
+			IntPtr native_capk = JNIEnv.NewArray (capk);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_capk);
+				__args [1] = new JValue (respData);
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_, __args);
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeCAPK", "([BLcom/mivoto/device/ResDataStruct;)I"), __args);
+				return __ret;
+			} finally {
+				if (capk != null) {
+					JNIEnv.CopyArray (native_capk, capk);
+					JNIEnv.DeleteLocalRef (native_capk);
+				}
+			}
+		}
+
+		static Delegate GetCtls_removeConfigurationGroup_IHandler ()
+		{
+			if (cb_ctls_removeConfigurationGroup_I == null)
+				cb_ctls_removeConfigurationGroup_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int>) n_Ctls_removeConfigurationGroup_I);
+			return cb_ctls_removeConfigurationGroup_I;
+		}
+
+		static int n_Ctls_removeConfigurationGroup_I (IntPtr jnienv, IntPtr native__this, int group)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Ctls_removeConfigurationGroup (group);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_removeConfigurationGroup' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_removeConfigurationGroup", "(I)I", "GetCtls_removeConfigurationGroup_IHandler")]
+		public virtual unsafe int Ctls_removeConfigurationGroup (int group)
+		{
+			if (id_ctls_removeConfigurationGroup_I == IntPtr.Zero)
+				id_ctls_removeConfigurationGroup_I = JNIEnv.GetMethodID (class_ref, "ctls_removeConfigurationGroup", "(I)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (group);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod  (Handle, id_ctls_removeConfigurationGroup_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeConfigurationGroup", "(I)I"), __args);
+		}
+
+		static Delegate GetCtls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_Ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_retrieveAidList (respData);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_retrieveAidList' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_retrieveAidList (global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (respData);
+			int __ret;
+			if (GetType () == ThresholdType)
+				__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_, __args);
+			else
+				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
+			return __ret;
+		}
+
+		static Delegate GetCtls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
+		}
+
+		static int n_Ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_aid, IntPtr native_respData)
+		{
+			global::Com.Mivoto.Device.IDT_UniPayIII __this = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.IDT_UniPayIII> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string aid = JNIEnv.GetString (native_aid, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mivoto.Device.ResDataStruct respData = global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ResDataStruct> (native_respData, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.Ctls_retrieveApplicationData (aid, respData);
+			return __ret;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_retrieveApplicationData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
+		[global::Android.Runtime.RegisterAttribute ("ctls_retrieveApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler")]
+		public virtual unsafe int Ctls_retrieveApplicationData (string aid, global::Com.Mivoto.Device.ResDataStruct respData)
+		{
+			if (id_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ == IntPtr.Zero)
+				id_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ = JNIEnv.GetMethodID (class_ref, "ctls_retrieveApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I");
+			IntPtr native_aid = JNIEnv.NewString (aid);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_aid);
+				__args [1] = new JValue (respData);
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod  (Handle, id_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_, __args);
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I"), __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_aid);
+			}
+		}
+
+		static Delegate GetCtls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
+		{
+			if (cb_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_ == null)
+				cb_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_);
+			return cb_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
+		}
+	}
+}
