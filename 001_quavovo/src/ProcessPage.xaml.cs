@@ -12,7 +12,6 @@ using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 using Com.Mivoto.Device;
 using System.Net.Mail;
-using ModernHttpClient;
 
 namespace quavovo
 {
@@ -268,9 +267,9 @@ namespace quavovo
 			string url = "";
 
 			if(qs["debug_on"] != null && qs["debug_on"] == "1"){
-				url = "http://echo.example/echo.pl";
+				url = GatewayAddress.Of("http://echo.example/echo.pl");
 			}else{
-				url = "https://secure.quavovo.com/interfaces/bp10emu";
+				url = GatewayAddress.Of("https://secure.quavovo.com/interfaces/bp10emu");
 			}
 
 
@@ -480,9 +479,9 @@ namespace quavovo
             var url = "";
 
 			if(qs["debug_on"] != null && qs["debug_on"] == "1"){
-				url = "http://echo.example/echo.pl";
+				url = GatewayAddress.Of("http://echo.example/echo.pl");
 			}else{
-				url = "https://secure.quavovo.com/interfaces/bp10emu";
+				url = GatewayAddress.Of("https://secure.quavovo.com/interfaces/bp10emu");
 			}
 
 
@@ -711,11 +710,11 @@ namespace quavovo
 
 			if (qs["debug_on"] != null && qs["debug_on"] == "1")
 			{
-				url = "http://echo.example/echo.pl";
+				url = GatewayAddress.Of("http://echo.example/echo.pl");
 			}
 			else
 			{
-				url = "https://secure.quavovo.com/interfaces/bp10emu";
+				url = GatewayAddress.Of("https://secure.quavovo.com/interfaces/bp10emu");
 			}
 
 			HttpResponseMessage httpResponse = await http.PostAsync(url, formContent);
@@ -1014,10 +1013,10 @@ namespace quavovo
 							case "27":
 								expYear.SelectedIndex = 10;
 								break;
-							case "11":
+							case "28":
 								expYear.SelectedIndex = 11;
 								break;
-							case "28":
+							case "29":
 								expYear.SelectedIndex = 12;
 								break;
 							}
@@ -1309,10 +1308,10 @@ namespace quavovo
 								case "27":
 									expYear.SelectedIndex = 10;
 									break;
-								case "11":
+								case "28":
 									expYear.SelectedIndex = 11;
 									break;
-								case "28":
+								case "29":
 									expYear.SelectedIndex = 12;
 									break;
 								}

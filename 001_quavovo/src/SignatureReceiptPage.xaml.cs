@@ -10,7 +10,6 @@ using Android.Text.Method;
 using Android.Text;
 using Android.Content;
 
-using QuavoVoMobile.AndroidBL;
 using quavovo.droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

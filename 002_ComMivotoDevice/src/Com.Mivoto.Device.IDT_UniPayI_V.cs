@@ -30,7 +30,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 		static Delegate GetEmv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_ == null)
@@ -74,7 +73,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_emv_startTransaction_DDIIarrayBZ;
 		static Delegate GetEmv_startTransaction_DDIIarrayBZHandler ()
 		{
 			if (cb_emv_startTransaction_DDIIarrayBZ == null)
@@ -121,7 +119,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 		static Delegate GetIcc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_ == null)
@@ -165,7 +162,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 		static Delegate GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler ()
 		{
 			if (cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_ == null)
@@ -197,7 +193,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_icc_passthroughOffICC;
 		static Delegate GetIcc_passthroughOffICCHandler ()
 		{
 			if (cb_icc_passthroughOffICC == null)
@@ -223,7 +218,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOffICC", "()I"));
 		}
 
-		static Delegate cb_icc_passthroughOnICC;
 		static Delegate GetIcc_passthroughOnICCHandler ()
 		{
 			if (cb_icc_passthroughOnICC == null)
@@ -249,7 +243,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOnICC", "()I"));
 		}
 
-		static Delegate cb_icc_powerOffICC_Lcom_mivoto_device_ResDataStruct_;
 		static Delegate GetIcc_powerOffICC_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_icc_powerOffICC_Lcom_mivoto_device_ResDataStruct_ == null)
@@ -281,7 +274,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_icc_powerOnICC_Lcom_mivoto_device_ResDataStruct_;
 		static Delegate GetIcc_powerOnICC_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_icc_powerOnICC_Lcom_mivoto_device_ResDataStruct_ == null)
@@ -313,7 +305,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_log_deleteLogs;
 		static Delegate GetLog_deleteLogsHandler ()
 		{
 			if (cb_log_deleteLogs == null)
@@ -339,7 +330,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log_deleteLogs", "()I"));
 		}
 
-		static Delegate cb_log_setSaveLogEnable_Z;
 		static Delegate GetLog_setSaveLogEnable_ZHandler ()
 		{
 			if (cb_log_setSaveLogEnable_Z == null)
@@ -367,7 +357,6 @@ namespace Com.Mivoto.Device
 				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log_setSaveLogEnable", "(Z)V"), __args);
 		}
 
-		static Delegate cb_log_setVerboseLoggingEnable_Z;
 		static Delegate GetLog_setVerboseLoggingEnable_ZHandler ()
 		{
 			if (cb_log_setVerboseLoggingEnable_Z == null)
@@ -395,7 +384,6 @@ namespace Com.Mivoto.Device
 				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log_setVerboseLoggingEnable", "(Z)V"), __args);
 		}
 
-		static Delegate cb_msr_cancelMSRSwipe;
 		static Delegate GetMsr_cancelMSRSwipeHandler ()
 		{
 			if (cb_msr_cancelMSRSwipe == null)
@@ -421,7 +409,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "msr_cancelMSRSwipe", "()I"));
 		}
 
-		static Delegate cb_msr_defaultAllSetting;
 		static Delegate GetMsr_defaultAllSettingHandler ()
 		{
 			if (cb_msr_defaultAllSetting == null)
@@ -447,7 +434,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "msr_defaultAllSetting", "()I"));
 		}
 
-		static Delegate cb_msr_getSingleSetting_BarrayB;
 		static Delegate GetMsr_getSingleSetting_BarrayBHandler ()
 		{
 			if (cb_msr_getSingleSetting_BarrayB == null)

@@ -619,7 +619,6 @@ namespace Com.Mivoto.Device {
 		/// Holds the callback delegate for the reader-status method. It stays null until the
 		/// handler factory below first runs, and then it keeps the delegate reachable.
 		/// </summary>
-		static Delegate cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds and caches the delegate for the reader-status stub. It has one handle argument

@@ -5,7 +5,6 @@ using Java.Interop;
 #pragma warning disable 1591
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_VP4880", DoNotGenerateAcw=true)]
 	public partial class IDT_VP4880 : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_VP4880']/method[@name='device_startRKI' and count(parameter)=0]"
 		[Register ("device_startRKI", "()I", "GetDevice_startRKIHandler")]

@@ -42,8 +42,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_device_setPMCStatus_arrayBLcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_device_setPMCStatus_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_setPMCStatus_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -89,8 +87,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_device_setPollMode_B;
-		private static Delegate cb_device_setPollMode_B;
 #pragma warning disable 0169
 		static Delegate GetDevice_setPollMode_BHandler ()
 		{
@@ -121,8 +117,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_setPollMode", "(B)I"), __args);
 		}
 
-		static IntPtr id_device_shutOffPower_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_device_shutOffPower_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_shutOffPower_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -156,8 +150,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static IntPtr id_device_startRKI;
-		private static Delegate cb_device_startRKI;
 #pragma warning disable 0169
 		static Delegate GetDevice_startRKIHandler ()
 		{
@@ -186,8 +178,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_startRKI", "()I"));
 		}
 
-		static IntPtr id_device_updateFirmware_arrayLjava_lang_String_;
-		private static Delegate cb_device_updateFirmware_arrayLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetDevice_updateFirmware_arrayLjava_lang_String_Handler ()
 		{
@@ -231,8 +221,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_device_verifyBackdoorKey;
-		private static Delegate cb_device_verifyBackdoorKey;
 #pragma warning disable 0169
 		static Delegate GetDevice_verifyBackdoorKeyHandler ()
 		{
@@ -261,8 +249,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_verifyBackdoorKey", "()I"));
 		}
 
-		static IntPtr id_device_wakeup;
-		private static Delegate cb_device_wakeup;
 #pragma warning disable 0169
 		static Delegate GetDevice_wakeupHandler ()
 		{
@@ -291,7 +277,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_wakeup", "()I"));
 		}
 
-		static IntPtr id_emv_allowFallback_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='emv_allowFallback' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("emv_allowFallback", "(Z)V", "")]
 		public unsafe static void Emv_allowFallback (bool allow)
@@ -303,8 +288,6 @@ namespace Com.Mivoto.Device {
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_emv_allowFallback_Z, __args);
 		}
 
-		static IntPtr id_emv_authenticateTransaction_arrayB;
-		private static Delegate cb_emv_authenticateTransaction_arrayB;
 #pragma warning disable 0169
 		static Delegate GetEmv_authenticateTransaction_arrayBHandler ()
 		{
@@ -348,8 +331,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_emv_callbackResponseMSR_arrayB;
-		private static Delegate cb_emv_callbackResponseMSR_arrayB;
 #pragma warning disable 0169
 		static Delegate GetEmv_callbackResponseMSR_arrayBHandler ()
 		{
@@ -393,8 +374,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_emv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_emv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -428,8 +407,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static IntPtr id_emv_completeTransaction_ZarrayBarrayBarrayBarrayB;
-		private static Delegate cb_emv_completeTransaction_ZarrayBarrayBarrayBarrayB;
 #pragma warning disable 0169
 		static Delegate GetEmv_completeTransaction_ZarrayBarrayBarrayBarrayBHandler ()
 		{
@@ -501,7 +478,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_emv_getAutoAuthenticateTransaction;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='emv_getAutoAuthenticateTransaction' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("emv_getAutoAuthenticateTransaction", "()Z", "")]
 		public unsafe static bool Emv_getAutoAuthenticateTransaction ()
@@ -514,7 +490,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_emv_getAutoCompleteTransaction;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='emv_getAutoCompleteTransaction' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("emv_getAutoCompleteTransaction", "()Z", "")]
 		public unsafe static bool Emv_getAutoCompleteTransaction ()
@@ -527,8 +502,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static IntPtr id_emv_getDisplayMessage_IJLcom_mivoto_device_ResDataStruct_;
-		private static Delegate cb_emv_getDisplayMessage_IJLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_getDisplayMessage_IJLcom_mivoto_device_ResDataStruct_Handler ()
 		{

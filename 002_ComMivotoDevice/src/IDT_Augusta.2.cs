@@ -4,10 +4,8 @@ using Android.Runtime;
 namespace Com.Mivoto.Device
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Augusta']"
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_Augusta", DoNotGenerateAcw=true)]
 	public partial class IDT_Augusta : global::Java.Lang.Object {
 
-		static Delegate cb_config_getModelNumber_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		static Delegate GetConfig_getModelNumber_Ljava_lang_StringBuilder_Handler ()
 		{
@@ -40,7 +38,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_config_getSDKVersion;
 #pragma warning disable 0169
 		static Delegate GetConfig_getSDKVersionHandler ()
 		{
@@ -71,7 +68,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_config_getSerialNumber_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		static Delegate GetConfig_getSerialNumber_Ljava_lang_StringBuilder_Handler ()
 		{
@@ -104,7 +100,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_config_getXMLVersionInfo;
 #pragma warning disable 0169
 		static Delegate GetConfig_getXMLVersionInfoHandler ()
 		{
@@ -135,7 +130,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_config_loadingConfigurationXMLFile_Z;
 #pragma warning disable 0169
 		static Delegate GetConfig_loadingConfigurationXMLFile_ZHandler ()
 		{
@@ -165,7 +159,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_loadingConfigurationXMLFile", "(Z)Z"), __args);
 		}
 
-		static Delegate cb_config_setBeeperController_Z;
 #pragma warning disable 0169
 		static Delegate GetConfig_setBeeperController_ZHandler ()
 		{
@@ -195,7 +188,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_setBeeperController", "(Z)I"), __args);
 		}
 
-		static Delegate cb_config_setEncryptionControl_ZZ;
 #pragma warning disable 0169
 		static Delegate GetConfig_setEncryptionControl_ZZHandler ()
 		{
@@ -226,7 +218,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_setEncryptionControl", "(ZZ)I"), __args);
 		}
 
-		static Delegate cb_config_setEncryptionControl_B;
 #pragma warning disable 0169
 		static Delegate GetConfig_setEncryptionControl_BHandler ()
 		{
@@ -256,7 +247,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_setEncryptionControl", "(B)I"), __args);
 		}
 
-		static Delegate cb_config_setLEDController_ZZ;
 #pragma warning disable 0169
 		static Delegate GetConfig_setLEDController_ZZHandler ()
 		{
@@ -287,7 +277,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_setLEDController", "(ZZ)I"), __args);
 		}
 
-		static Delegate cb_config_setXMLFileNameWithPath_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetConfig_setXMLFileNameWithPath_Ljava_lang_String_Handler ()
 		{
@@ -322,7 +311,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_ctls_cancelTransaction;
 #pragma warning disable 0169
 		static Delegate GetCtls_cancelTransactionHandler ()
 		{
@@ -350,7 +338,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_cancelTransaction", "()I"));
 		}
 
-		static Delegate cb_ctls_startTransaction;
 #pragma warning disable 0169
 		static Delegate GetCtls_startTransactionHandler ()
 		{
@@ -378,7 +365,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_startTransaction", "()I"));
 		}
 
-		static Delegate cb_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
 #pragma warning disable 0169
 		static Delegate GetDevice_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_Handler ()
 		{
@@ -411,7 +397,6 @@ namespace Com.Mivoto.Device
 			return __rm;
 		}
 
-		static Delegate cb_device_controlBeep_III;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlBeep_IIIHandler ()
 		{
@@ -443,7 +428,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlBeep", "(III)I"), __args);
 		}
 
-		static Delegate cb_device_controlLED_BBII;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlLED_BBIIHandler ()
 		{
@@ -476,7 +460,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlLED", "(BBII)I"), __args);
 		}
 
-		static Delegate cb_device_controlLED_ICC_II;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlLED_ICC_IIHandler ()
 		{
@@ -507,7 +490,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlLED_ICC", "(II)I"), __args);
 		}
 
-		static Delegate cb_device_getDRS_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getDRS_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{

@@ -17,7 +17,6 @@ namespace Com.Mivoto.Device {
 		/// Static slot for the JNI method ID of emv_retrieveTerminalData. Like every static IntPtr
 		/// it starts as IntPtr.Zero, which the lookups in this class treat as "not yet resolved".
 		/// </summary>
-		static IntPtr id_emv_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 
 		/// <summary>
 		/// Native entry point reached from Java. It receives the JNI environment and the Java

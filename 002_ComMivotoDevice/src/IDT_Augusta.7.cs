@@ -12,13 +12,11 @@ using Android.Runtime;
 
 namespace Com.Mivoto.Device
 {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_Augusta", DoNotGenerateAcw=true)]
 	public partial class IDT_Augusta : global::Java.Lang.Object {
 		/// <summary>
 		/// Cached delegate for the Java-to-C# path of log_setVerboseLoggingEnable. It is shared by
 		/// all instances and stays null until the runtime first asks for the handler.
 		/// </summary>
-		static Delegate cb_log_setVerboseLoggingEnable_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime finds this connector by the name string in the Register attribute below, not
@@ -53,7 +51,6 @@ namespace Com.Mivoto.Device
 		/// JNI method ID for the exact-type call path. IntPtr.Zero means it has not been looked up
 		/// yet.
 		/// </summary>
-		static IntPtr id_log_setVerboseLoggingEnable_Z;
 		/// <summary>
 		/// Java name, JNI signature and connector name. (Z)V means one boolean parameter and a void
 		/// return. The signature must match the Java method exactly, or GetMethodID fails to find
@@ -84,7 +81,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_RetrieveWhiteList, built the same lazy way. Its Func type ends in
 		/// int because the Java method returns an int.
 		/// </summary>
-		static Delegate cb_msr_RetrieveWhiteList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_RetrieveWhiteList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -106,7 +102,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_RetrieveWhiteList_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("msr_RetrieveWhiteList", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_RetrieveWhiteList_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_RetrieveWhiteList (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -130,7 +125,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_cancelMSRSwipe, which takes no parameters and returns an int.
 		/// </summary>
-		static Delegate cb_msr_cancelMSRSwipe;
 #pragma warning disable 0169
 		static Delegate GetMsr_cancelMSRSwipeHandler ()
 		{
@@ -150,7 +144,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_cancelMSRSwipe;
 		/// <summary>
 		/// ()I: no parameters, int return. So no argument block is built and the argument-free JNI
 		/// call overloads are used.
@@ -171,7 +164,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_defaultAllSetting, with the same no-argument, int-returning shape
 		/// as msr_cancelMSRSwipe.
 		/// </summary>
-		static Delegate cb_msr_defaultAllSetting;
 #pragma warning disable 0169
 		static Delegate GetMsr_defaultAllSettingHandler ()
 		{
@@ -191,7 +183,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_defaultAllSetting;
 		[Register ("msr_defaultAllSetting", "()I", "GetMsr_defaultAllSettingHandler")]
 		public virtual int Msr_defaultAllSetting ()
 		{
@@ -209,7 +200,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_disable. It is created on the first handler request and reused
 		/// afterwards.
 		/// </summary>
-		static Delegate cb_msr_disable;
 #pragma warning disable 0169
 		static Delegate GetMsr_disableHandler ()
 		{
@@ -229,7 +219,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_disable;
 		/// <summary>
 		/// ()I: no parameters, int result.
 		/// </summary>
@@ -250,7 +239,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_enableBufferMode. Its Func type carries two bools for the two
 		/// Java boolean parameters before the int result.
 		/// </summary>
-		static Delegate cb_msr_enableBufferMode_ZZ;
 #pragma warning disable 0169
 		static Delegate GetMsr_enableBufferMode_ZZHandler ()
 		{
@@ -270,7 +258,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_enableBufferMode_ZZ;
 		/// <summary>
 		/// (ZZ)I: two booleans in, int out.
 		/// </summary>
@@ -295,7 +282,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getClearPANID, a ResDataStruct-in, int-out method.
 		/// </summary>
-		static Delegate cb_msr_getClearPANID_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getClearPANID_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -317,7 +303,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getClearPANID_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("msr_getClearPANID", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getClearPANID_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getClearPANID (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -338,7 +323,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getExpirationMask, built lazily like the others.
 		/// </summary>
-		static Delegate cb_msr_getExpirationMask_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getExpirationMask_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -360,7 +344,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getExpirationMask_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// One ResDataStruct parameter, int return.
 		/// </summary>
@@ -384,7 +367,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getFunctionStatus.
 		/// </summary>
-		static Delegate cb_msr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -406,7 +388,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// (Lcom/mivoto/device/ResDataStruct;)I, the same shape as the other
 		/// response-struct queries.
@@ -432,7 +413,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_getSetting. Its Func type carries an sbyte because a Java byte is
 		/// signed.
 		/// </summary>
-		static Delegate cb_msr_getSetting_BLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSetting_BLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -454,7 +434,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getSetting_BLcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// (BLcom/mivoto/device/ResDataStruct;)I: a Java byte and a ResDataStruct in, an
 		/// int out.
@@ -483,7 +462,6 @@ namespace Com.Mivoto.Device
 		/// Delegate cache for msr_getSingleSetting. Unlike its neighbours, it takes a raw byte
 		/// array instead of a ResDataStruct.
 		/// </summary>
-		static Delegate cb_msr_getSingleSetting_BarrayB;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSingleSetting_BarrayBHandler ()
 		{
@@ -512,7 +490,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getSingleSetting_BarrayB;
 		/// <summary>
 		/// (B[B)I: a Java byte and a Java byte array in, an int out.
 		/// </summary>
@@ -557,7 +534,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getSwipeEncryption, a ResDataStruct-in, int-out method.
 		/// </summary>
-		static Delegate cb_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -579,7 +555,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// One ResDataStruct parameter, int return. The method ID is cached on the first exact-type
 		/// call.
@@ -603,7 +578,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getSwipeForcedEncryptionOption.
 		/// </summary>
-		static Delegate cb_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -625,7 +599,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("msr_getSwipeForcedEncryptionOption", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getSwipeForcedEncryptionOption (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -646,7 +619,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Delegate cache for msr_getSwipeMaskOption, following the same lazy pattern.
 		/// </summary>
-		static Delegate cb_msr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Bluetooth;
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_Device", DoNotGenerateAcw=true)]
 	public partial class IDT_Device : global::Java.Lang.Object {
 
 		static int n_Icc_getKeyFormatForICCDUKPT_Lcom_mivoto_device_ResDataStruct_ (IntPtr jnienv, IntPtr native__this, IntPtr native_respData)

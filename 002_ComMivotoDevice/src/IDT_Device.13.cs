@@ -4,7 +4,6 @@ using System;
 namespace Com.Mivoto.Device
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']"
-    [global::Android.Runtime.RegisterAttribute("com/mivoto/device/IDT_Device", DoNotGenerateAcw = true)]
     public partial class IDT_Device : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getExpirationMask' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
@@ -25,7 +24,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -43,7 +41,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getFunctionStatus' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getFunctionStatus", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getFunctionStatus_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getFunctionStatus (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -62,7 +59,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getSetting_BLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSetting_BLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -80,7 +76,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getSetting_BLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getSetting' and count(parameter)=2 and parameter[1][@type='byte'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getSetting", "(BLcom/mivoto/device/ResDataStruct;)I", "GetMsr_getSetting_BLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getSetting (sbyte setting, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -100,7 +95,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getSingleSetting_BarrayB;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSingleSetting_BarrayBHandler ()
 		{
@@ -120,7 +114,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getSingleSetting_BarrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getSingleSetting' and count(parameter)=2 and parameter[1][@type='byte'] and parameter[2][@type='byte[]']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getSingleSetting", "(B[B)I", "GetMsr_getSingleSetting_BarrayBHandler")]
 		public virtual unsafe int Msr_getSingleSetting (sbyte funcID, byte[] response)
@@ -148,7 +141,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -166,7 +158,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getSwipeEncryption' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getSwipeEncryption", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getSwipeEncryption_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getSwipeEncryption (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -185,7 +176,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -203,7 +193,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getSwipeForcedEncryptionOption' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getSwipeForcedEncryptionOption", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getSwipeForcedEncryptionOption_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getSwipeForcedEncryptionOption (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -222,7 +211,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -240,7 +228,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_getSwipeMaskOption' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_getSwipeMaskOption", "(Lcom/mivoto/device/ResDataStruct;)I", "GetMsr_getSwipeMaskOption_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Msr_getSwipeMaskOption (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -259,7 +246,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_isSwipeCardRunning;
 #pragma warning disable 0169
 		static Delegate GetMsr_isSwipeCardRunningHandler ()
 		{
@@ -275,7 +261,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_isSwipeCardRunning;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_isSwipeCardRunning' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute ("msr_isSwipeCardRunning", "()Z", "GetMsr_isSwipeCardRunningHandler")]
 		[global::System.Obsolete (@"deprecated")]
@@ -291,7 +276,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_;
 #pragma warning disable 0169
 		static Delegate GetMsr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_Handler ()
 		{
@@ -309,7 +293,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_reviewAllSetting' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.MSRSettingStruct']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_reviewAllSetting", "(Lcom/mivoto/device/MSRSettingStruct;)I", "GetMsr_reviewAllSetting_Lcom_mivoto_device_MSRSettingStruct_Handler")]
 		public virtual unsafe int Msr_reviewAllSetting (global::Com.Mivoto.Device.MSRSettingStruct msrSetting)
@@ -328,7 +311,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_reviewSecurityLevel_arrayB;
 #pragma warning disable 0169
 		static Delegate GetMsr_reviewSecurityLevel_arrayBHandler ()
 		{
@@ -348,7 +330,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_reviewSecurityLevel_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_reviewSecurityLevel' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_reviewSecurityLevel", "([B)I", "GetMsr_reviewSecurityLevel_arrayBHandler")]
 		public virtual unsafe int Msr_reviewSecurityLevel (byte[] secSetting)
@@ -375,7 +356,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_selectMagneticTrack_I;
 #pragma warning disable 0169
 		static Delegate GetMsr_selectMagneticTrack_IHandler ()
 		{
@@ -391,7 +371,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_selectMagneticTrack_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_selectMagneticTrack' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_selectMagneticTrack", "(I)I", "GetMsr_selectMagneticTrack_IHandler")]
 		public virtual unsafe int Msr_selectMagneticTrack (int trackMode)
@@ -408,7 +387,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_setClearPANID_B;
 #pragma warning disable 0169
 		static Delegate GetMsr_setClearPANID_BHandler ()
 		{
@@ -424,7 +402,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_setClearPANID_B;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_setClearPANID' and count(parameter)=1 and parameter[1][@type='byte']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_setClearPANID", "(B)I", "GetMsr_setClearPANID_BHandler")]
 		public virtual unsafe int Msr_setClearPANID (sbyte value)
@@ -441,7 +418,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_setDecodingMethod_I;
 #pragma warning disable 0169
 		static Delegate GetMsr_setDecodingMethod_IHandler ()
 		{
@@ -457,7 +433,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_setDecodingMethod_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_setDecodingMethod' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_setDecodingMethod", "(I)I", "GetMsr_setDecodingMethod_IHandler")]
 		public virtual unsafe int Msr_setDecodingMethod (int method)
@@ -474,7 +449,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_setExpirationMask_Z;
 #pragma warning disable 0169
 		static Delegate GetMsr_setExpirationMask_ZHandler ()
 		{
@@ -490,7 +464,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		IntPtr id_msr_setExpirationMask_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='msr_setExpirationMask' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.RegisterAttribute ("msr_setExpirationMask", "(Z)I", "GetMsr_setExpirationMask_ZHandler")]
 		public virtual unsafe int Msr_setExpirationMask (bool mask)
@@ -507,7 +480,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_msr_setKeyManagement_Z;
 #pragma warning disable 0169
 		static Delegate GetMsr_setKeyManagement_ZHandler ()
 		{

@@ -434,7 +434,6 @@ namespace Com.Mivoto.Device
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='getSDKInstance' and count(parameter)=0]"
-        static Delegate cb_getSDKInstance;
 #pragma warning disable 0169
         /// <summary>
         /// Supplies the delegate Java invokes when a subclass overrides getSDKInstance. The runtime
@@ -463,7 +462,6 @@ namespace Com.Mivoto.Device
         /// <summary>
         /// Method ID for the exact-type branch, cached after the first read.
         /// </summary>
-        static IntPtr id_getSDKInstance;
         public virtual unsafe global::Com.Mivoto.Device.IDT_Device SDKInstance {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='getSDKInstance' and count(parameter)=0]"
             [Register ("getSDKInstance", "()Lcom/mivoto/device/IDT_Device;", "GetGetSDKInstanceHandler")]
@@ -493,7 +491,6 @@ namespace Com.Mivoto.Device
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='getUniPayEncryptedTags' and count(parameter)=0]"
-        static Delegate cb_getUniPayEncryptedTags;
 #pragma warning disable 0169
         /// <summary>
         /// Handler for overrides of the encrypted-tags getter, built lazily and cached like the
@@ -517,7 +514,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_getUniPayEncryptedTags;
         /// <summary>
         /// Each read makes a new Java call and wraps the returned Map in a new dictionary of tag
         /// strings to raw bytes, so two reads can give different objects.
@@ -538,7 +534,6 @@ namespace Com.Mivoto.Device
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='getUniPayMaskedTags' and count(parameter)=0]"
-        static Delegate cb_getUniPayMaskedTags;
 #pragma warning disable 0169
         /// <summary>
         /// Same handler pattern for the masked-tags getter, with its own cached delegate.
@@ -560,7 +555,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_getUniPayMaskedTags;
         /// <summary>
         /// Separate Java call from the encrypted-tags getter; the two properties return independent
         /// maps.
@@ -579,7 +573,6 @@ namespace Com.Mivoto.Device
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='autoConfig_start' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        static Delegate cb_autoConfig_start_Ljava_lang_String_;
 #pragma warning disable 0169
         /// <summary>
         /// The delegate type Func&lt;IntPtr, IntPtr, IntPtr, int&gt; matches the Java signature:
@@ -605,7 +598,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_autoConfig_start_Ljava_lang_String_;
         [Register ("autoConfig_start", "(Ljava/lang/String;)I", "GetAutoConfig_start_Ljava_lang_String_Handler")]
         public virtual unsafe int AutoConfig_start (string strXMLFilename)
         {
@@ -632,7 +624,6 @@ namespace Com.Mivoto.Device
             }
         }
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='autoConfig_stop' and count(parameter)=0]"
-        static Delegate cb_autoConfig_stop;
 #pragma warning disable 0169
         /// <summary>
         /// The stop handler uses Action because the Java method returns void.
@@ -655,7 +646,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_autoConfig_stop;
         [Register ("autoConfig_stop", "()V", "GetAutoConfig_stopHandler")]
         public virtual unsafe void AutoConfig_stop ()
         {
@@ -669,7 +659,6 @@ namespace Com.Mivoto.Device
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "autoConfig_stop", "()V"));
         }
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='btle_WakeUp' and count(parameter)=0]"
-        static Delegate cb_btle_WakeUp;
 #pragma warning disable 0169
         /// <summary>
         /// Handler for overrides of the Bluetooth LE wake-up call, cached after first creation.
@@ -691,7 +680,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_btle_WakeUp;
         [Register ("btle_WakeUp", "()V", "GetBtle_WakeUpHandler")]
         public virtual unsafe void Btle_WakeUp ()
         {
@@ -705,7 +693,6 @@ namespace Com.Mivoto.Device
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "btle_WakeUp", "()V"));
         }
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='cancelCurrentCommand' and count(parameter)=0]"
-        static Delegate cb_cancelCurrentCommand;
 #pragma warning disable 0169
         /// <summary>
         /// Handler for overrides of CancelCurrentCommand, cached after first creation.
@@ -727,7 +714,6 @@ namespace Com.Mivoto.Device
         }
 #pragma warning restore 0169
 
-        static IntPtr id_cancelCurrentCommand;
         [Register ("cancelCurrentCommand", "()V", "GetCancelCurrentCommandHandler")]
         public virtual unsafe void CancelCurrentCommand ()
         {

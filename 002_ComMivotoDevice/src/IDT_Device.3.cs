@@ -12,7 +12,6 @@ using Android.Runtime;
 
 namespace Com.Mivoto.Device
 {
-	[Android.Runtime.Register ("com/mivoto/device/IDT_Device", DoNotGenerateAcw=true)]
 	public partial class IDT_Device : Java.Lang.Object {
 	
 		/// <summary>

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Mivoto.Device
 {
-	[Register ("com/mivoto/device/IDT_Device", DoNotGenerateAcw = true)]
 	public partial class IDT_Device : Java.Lang.Object
 	{
 		[Register ("ctls_retrieveApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler")]

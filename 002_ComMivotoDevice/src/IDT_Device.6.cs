@@ -6,7 +6,6 @@ namespace Com.Mivoto.Device
 {
 	public partial class IDT_Device
 	{
-		static Delegate cb_device_calibrateReader_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_calibrateReader_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -24,7 +23,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_calibrateReader_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_calibrateReader' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("device_calibrateReader", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_calibrateReader_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Device_calibrateReader (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -41,7 +39,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_connect;
 #pragma warning disable 0169
 		static Delegate GetDevice_connectHandler ()
 		{
@@ -57,7 +54,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_connect;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_connect' and count(parameter)=0]"
 		[Register ("device_connect", "()Z", "GetDevice_connectHandler")]
 		public virtual bool Device_connect ()
@@ -70,7 +66,6 @@ namespace Com.Mivoto.Device
 				return (bool) JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_connect", "()Z"));
 		}
 
-		static Delegate cb_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
 #pragma warning disable 0169
 		static Delegate GetDevice_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_Handler ()
 		{
@@ -88,7 +83,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_connectWithProfile' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.StructConfigParameters']]"
 		[Register ("device_connectWithProfile", "(Lcom/mivoto/device/StructConfigParameters;)Z", "GetDevice_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_Handler")]
 		public virtual unsafe bool Device_connectWithProfile (global::Com.Mivoto.Device.StructConfigParameters profile)
@@ -105,7 +99,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_controlBeep_III;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlBeep_IIIHandler ()
 		{
@@ -121,7 +114,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_controlBeep_III;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_controlBeep' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register ("device_controlBeep", "(III)I", "GetDevice_controlBeep_IIIHandler")]
 		public virtual unsafe int Device_controlBeep (int index, int frequency, int duration)
@@ -138,7 +130,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlBeep", "(III)I"), __args);
 		}
 
-		static Delegate cb_device_controlLED_BBII;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlLED_BBIIHandler ()
 		{
@@ -154,7 +145,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_controlLED_BBII;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_controlLED' and count(parameter)=4 and parameter[1][@type='byte'] and parameter[2][@type='byte'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("device_controlLED", "(BBII)I", "GetDevice_controlLED_BBIIHandler")]
 		public virtual unsafe int Device_controlLED (sbyte indexLED, sbyte control, int intervalOn, int intervalOff)
@@ -172,7 +162,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlLED", "(BBII)I"), __args);
 		}
 
-		static Delegate cb_device_controlLED_ICC_II;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlLED_ICC_IIHandler ()
 		{
@@ -188,7 +177,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_controlLED_ICC_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_controlLED_ICC' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register ("device_controlLED_ICC", "(II)I", "GetDevice_controlLED_ICC_IIHandler")]
 		public virtual unsafe int Device_controlLED_ICC (int controlMode, int interval)
@@ -204,7 +192,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_controlLED_ICC", "(II)I"), __args);
 		}
 
-		static Delegate cb_device_controlUserInterface_arrayB;
 #pragma warning disable 0169
 		static Delegate GetDevice_controlUserInterface_arrayBHandler ()
 		{
@@ -224,7 +211,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_controlUserInterface_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_controlUserInterface' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[Register ("device_controlUserInterface", "([B)I", "GetDevice_controlUserInterface_arrayBHandler")]
 		public virtual unsafe int Device_controlUserInterface (byte[] values)
@@ -249,7 +235,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_device_disconnect;
 #pragma warning disable 0169
 		static Delegate GetDevice_disconnectHandler ()
 		{
@@ -265,7 +250,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_disconnect;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_disconnect' and count(parameter)=0]"
 		[Register ("device_disconnect", "()V", "GetDevice_disconnectHandler")]
 		public virtual void Device_disconnect ()
@@ -278,7 +262,6 @@ namespace Com.Mivoto.Device
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_disconnect", "()V"));
 		}
 
-		static Delegate cb_device_enableAES_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_enableAES_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -296,7 +279,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_enableAES_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_enableAES' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("device_enableAES", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_enableAES_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Device_enableAES (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -313,7 +295,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_enableErrorNotification_Lcom_mivoto_device_ResDataStruct_Z;
 #pragma warning disable 0169
 		static Delegate GetDevice_enableErrorNotification_Lcom_mivoto_device_ResDataStruct_ZHandler ()
 		{
@@ -331,7 +312,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_enableErrorNotification_Lcom_mivoto_device_ResDataStruct_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_enableErrorNotification' and count(parameter)=2 and parameter[1][@type='com.mivoto.device.ResDataStruct'] and parameter[2][@type='boolean']]"
 		[Register ("device_enableErrorNotification", "(Lcom/mivoto/device/ResDataStruct;Z)I", "GetDevice_enableErrorNotification_Lcom_mivoto_device_ResDataStruct_ZHandler")]
 		public virtual unsafe int Device_enableErrorNotification (global::Com.Mivoto.Device.ResDataStruct respData, bool enable)
@@ -349,7 +329,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_enableExpDate_Lcom_mivoto_device_ResDataStruct_Z;
 #pragma warning disable 0169
 		static Delegate GetDevice_enableExpDate_Lcom_mivoto_device_ResDataStruct_ZHandler ()
 		{
@@ -367,7 +346,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_enableExpDate_Lcom_mivoto_device_ResDataStruct_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_enableExpDate' and count(parameter)=2 and parameter[1][@type='com.mivoto.device.ResDataStruct'] and parameter[2][@type='boolean']]"
 		[Register ("device_enableExpDate", "(Lcom/mivoto/device/ResDataStruct;Z)I", "GetDevice_enableExpDate_Lcom_mivoto_device_ResDataStruct_ZHandler")]
 		public virtual unsafe int Device_enableExpDate (global::Com.Mivoto.Device.ResDataStruct respData, bool enable)
@@ -385,7 +363,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_enableForceEncryption_Lcom_mivoto_device_ResDataStruct_Z;
 #pragma warning disable 0169
 		static Delegate GetDevice_enableForceEncryption_Lcom_mivoto_device_ResDataStruct_ZHandler ()
 		{
@@ -403,7 +380,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_enableForceEncryption_Lcom_mivoto_device_ResDataStruct_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_enableForceEncryption' and count(parameter)=2 and parameter[1][@type='com.mivoto.device.ResDataStruct'] and parameter[2][@type='boolean']]"
 		[Register ("device_enableForceEncryption", "(Lcom/mivoto/device/ResDataStruct;Z)I", "GetDevice_enableForceEncryption_Lcom_mivoto_device_ResDataStruct_ZHandler")]
 		public virtual unsafe int Device_enableForceEncryption (global::Com.Mivoto.Device.ResDataStruct respData, bool enable)
@@ -421,7 +397,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_enableTDES_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_enableTDES_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -439,7 +414,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_enableTDES_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_enableTDES' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("device_enableTDES", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_enableTDES_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Device_enableTDES (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -456,7 +430,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -474,7 +447,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']/method[@name='device_ReviewAudioJackSetting' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("device_ReviewAudioJackSetting", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Device_ReviewAudioJackSetting (global::Com.Mivoto.Device.ResDataStruct respData)

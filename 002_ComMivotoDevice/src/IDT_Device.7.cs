@@ -3,10 +3,8 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_Device", DoNotGenerateAcw=true)]
 	public partial class IDT_Device : global::Java.Lang.Object {
 
-		static Delegate cb_device_getBatteryVoltage_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getBatteryVoltage_Ljava_lang_StringBuilder_Handler ()
 		{
@@ -24,7 +22,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getBatteryVoltage_Ljava_lang_StringBuilder_;
 		[Register ("device_getBatteryVoltage", "(Ljava/lang/StringBuilder;)I", "GetDevice_getBatteryVoltage_Ljava_lang_StringBuilder_Handler")]
 		public unsafe virtual int Device_getBatteryVoltage (global::Java.Lang.StringBuilder batteryInfo)
 		{
@@ -40,7 +37,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getDRS_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getDRS_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -58,7 +54,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getDRS_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("device_getDRS", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_getDRS_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_getDRS (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -74,7 +69,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getDeviceType;
 #pragma warning disable 0169
 		static Delegate GetDevice_getDeviceTypeHandler ()
 		{
@@ -90,7 +84,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_getDeviceType;
 		[Register ("device_getDeviceType", "()Lcom/mivoto/device/ReaderInfo$DEVICE_TYPE;", "GetDevice_getDeviceTypeHandler")]
 		public virtual global::Com.Mivoto.Device.ReaderInfo.DEVICE_TYPE Device_getDeviceType ()
 		{
@@ -102,7 +95,6 @@ namespace Com.Mivoto.Device {
 				return global::Java.Lang.Object.GetObject<global::Com.Mivoto.Device.ReaderInfo.DEVICE_TYPE> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_getDeviceType", "()Lcom/mivoto/device/ReaderInfo$DEVICE_TYPE;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_device_getFirmwareVersion_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getFirmwareVersion_Ljava_lang_StringBuilder_Handler ()
 		{
@@ -120,7 +112,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getFirmwareVersion_Ljava_lang_StringBuilder_;
 		[Register ("device_getFirmwareVersion", "(Ljava/lang/StringBuilder;)I", "GetDevice_getFirmwareVersion_Ljava_lang_StringBuilder_Handler")]
 		public unsafe virtual int Device_getFirmwareVersion (global::Java.Lang.StringBuilder version)
 		{
@@ -136,7 +127,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getKSN_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getKSN_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -154,7 +144,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getKSN_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("device_getKSN", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_getKSN_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_getKSN (global::Com.Mivoto.Device.ResDataStruct resKSN)
 		{
@@ -170,7 +159,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getKeyStatus_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getKeyStatus_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -188,7 +176,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getKeyStatus_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("device_getKeyStatus", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_getKeyStatus_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_getKeyStatus (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -204,7 +191,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -222,7 +208,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_;
 		[Register ("device_getMerchantRecord", "(ILcom/mivoto/device/ResDataStruct;)I", "GetDevice_getMerchantRecord_ILcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_getMerchantRecord (int index, global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -239,7 +224,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getPMCStatus_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getPMCStatus_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -257,7 +241,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getPMCStatus_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("device_getPMCStatus", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_getPMCStatus_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_getPMCStatus (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -273,7 +256,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_getResponseCodeString_I;
 #pragma warning disable 0169
 		static Delegate GetDevice_getResponseCodeString_IHandler ()
 		{
@@ -289,7 +271,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getResponseCodeString_I;
 		[Register ("device_getResponseCodeString", "(I)Ljava/lang/String;", "GetDevice_getResponseCodeString_IHandler")]
 		public unsafe virtual string Device_getResponseCodeString (int errorCode)
 		{
@@ -303,7 +284,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_getResponseCodeString", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_device_getTransactionResults_Lcom_mivoto_device_IDTMSRData_;
 #pragma warning disable 0169
 		static Delegate GetDevice_getTransactionResults_Lcom_mivoto_device_IDTMSRData_Handler ()
 		{
@@ -321,7 +301,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_getTransactionResults_Lcom_mivoto_device_IDTMSRData_;
 		[Register ("device_getTransactionResults", "(Lcom/mivoto/device/IDTMSRData;)I", "GetDevice_getTransactionResults_Lcom_mivoto_device_IDTMSRData_Handler")]
 		public unsafe virtual int Device_getTransactionResults (global::Com.Mivoto.Device.IDTMSRData cardData)
 		{
@@ -337,7 +316,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_isConnected;
 #pragma warning disable 0169
 		static Delegate GetDevice_isConnectedHandler ()
 		{
@@ -353,7 +331,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_isConnected;
 		[Register ("device_isConnected", "()Z", "GetDevice_isConnectedHandler")]
 		public virtual bool Device_isConnected ()
 		{
@@ -365,7 +342,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_isConnected", "()Z"));
 		}
 
-		static Delegate cb_device_pingDevice;
 #pragma warning disable 0169
 		static Delegate GetDevice_pingDeviceHandler ()
 		{
@@ -381,7 +357,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_pingDevice;
 		[Register ("device_pingDevice", "()I", "GetDevice_pingDeviceHandler")]
 		public virtual int Device_pingDevice ()
 		{
@@ -393,7 +368,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_pingDevice", "()I"));
 		}
 
-		static Delegate cb_device_rebootDevice;
 #pragma warning disable 0169
 		static Delegate GetDevice_rebootDeviceHandler ()
 		{
@@ -409,7 +383,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_rebootDevice;
 		[Register ("device_rebootDevice", "()I", "GetDevice_rebootDeviceHandler")]
 		public virtual int Device_rebootDevice ()
 		{
@@ -421,7 +394,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_rebootDevice", "()I"));
 		}
 
-		static Delegate cb_device_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -439,7 +411,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_device_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("device_reviewAllSetting", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_reviewAllSetting_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Device_reviewAllSetting (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -455,7 +426,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_selfCheck;
 #pragma warning disable 0169
 		static Delegate GetDevice_selfCheckHandler ()
 		{

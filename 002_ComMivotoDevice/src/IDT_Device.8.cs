@@ -4,7 +4,6 @@ using Java.Interop;
 using Android.Runtime;
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_Device", DoNotGenerateAcw=true)]
 	public partial class IDT_Device : global::Java.Lang.Object {
 		[global::Android.Runtime.Register ("device_selfCheck", "()I", "GetDevice_selfCheckHandler")]
 		public virtual unsafe int Device_selfCheck ()
@@ -17,7 +16,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_selfCheck", "()I"));
 		}
 
-		static Delegate cb_device_sendCommandDirectIO_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		static Delegate GetDevice_sendCommandDirectIO_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_device_sendCommandDirectIO_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_ == null)
@@ -55,7 +53,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_device_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		static Delegate GetDevice_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
 			if (cb_device_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_ == null)
@@ -98,7 +95,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_device_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_I;
 		static Delegate GetDevice_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_IHandler ()
 		{
 			if (cb_device_sendDataCommand_Ljava_lang_String_ZLjava_lang_String_Lcom_mivoto_device_ResDataStruct_I == null)
@@ -142,7 +138,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_device_setBurstMode_B;
 		static Delegate GetDevice_setBurstMode_BHandler ()
 		{
 			if (cb_device_setBurstMode_B == null)
@@ -170,7 +165,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_setBurstMode", "(B)I"), __args);
 		}
 
-		static Delegate cb_device_setDateTime_arrayB;
 		static Delegate GetDevice_setDateTime_arrayBHandler ()
 		{
 			if (cb_device_setDateTime_arrayB == null)
@@ -211,7 +205,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_;
 		static Delegate GetDevice_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_Handler ()
 		{
 			if (cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ == null)
@@ -242,7 +235,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_Z;
 		static Delegate GetDevice_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZHandler ()
 		{
 			if (cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_Z == null)
@@ -274,7 +266,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZ;
 		static Delegate GetDevice_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZHandler ()
 		{
 			if (cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZ == null)
@@ -307,7 +298,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZZ;
 		static Delegate GetDevice_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZZHandler ()
 		{
 			if (cb_device_setDeviceType_Lcom_mivoto_device_ReaderInfo_DEVICE_TYPE_ZZZ == null)
@@ -341,7 +331,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_setDisplayReady;
 		static Delegate GetDevice_setDisplayReadyHandler ()
 		{
 			if (cb_device_setDisplayReady == null)
@@ -367,7 +356,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_setDisplayReady", "()I"));
 		}
 
-		static Delegate cb_device_setMerchantRecord_IZLjava_lang_String_Ljava_lang_String_;
 		static Delegate GetDevice_setMerchantRecord_IZLjava_lang_String_Ljava_lang_String_Handler ()
 		{
 			if (cb_device_setMerchantRecord_IZLjava_lang_String_Ljava_lang_String_ == null)

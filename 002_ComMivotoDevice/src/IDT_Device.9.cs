@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Mivoto.Device
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_Device']"
-    [global::Android.Runtime.Register("com/mivoto/device/IDT_Device", DoNotGenerateAcw = true)]
     public partial class IDT_Device : global::Java.Lang.Object
     {
         static bool n_Emv_getDisplayMessage_IJLcom_mivoto_device_ResDataStruct_(IntPtr jnienv, IntPtr native__this, int timeout, long startTime, IntPtr native_resData)
@@ -33,7 +32,6 @@ namespace Com.Mivoto.Device
             return __ret;
         }
 
-        static Delegate cb_emv_getEMVConfigurationCheckValue_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_getEMVConfigurationCheckValue_Lcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -66,7 +64,6 @@ namespace Com.Mivoto.Device
             return __ret;
         }
 
-        static Delegate cb_emv_getEMVKernelCheckValue_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_getEMVKernelCheckValue_Lcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -99,7 +96,6 @@ namespace Com.Mivoto.Device
             return __ret;
         }
 
-        static Delegate cb_emv_getEMVKernelVersion_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
         static Delegate GetEmv_getEMVKernelVersion_Ljava_lang_StringBuilder_Handler()
         {
@@ -132,7 +128,6 @@ namespace Com.Mivoto.Device
             return __ret;
         }
 
-        static Delegate cb_emv_lcdControlResponse_BB;
 #pragma warning disable 0169
         static Delegate GetEmv_lcdControlResponse_BBHandler()
         {
@@ -162,7 +157,6 @@ namespace Com.Mivoto.Device
                 JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "emv_lcdControlResponse", "(BB)V"), __args);
         }
 
-        static Delegate cb_emv_removeAllApplicationData;
 #pragma warning disable 0169
         static Delegate GetEmv_removeAllApplicationDataHandler()
         {
@@ -189,7 +183,6 @@ namespace Com.Mivoto.Device
                 return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "emv_removeAllApplicationData", "()I"));
         }
 
-        static Delegate cb_emv_removeAllCAPK;
 #pragma warning disable 0169
         static Delegate GetEmv_removeAllCAPKHandler()
         {
@@ -216,7 +209,6 @@ namespace Com.Mivoto.Device
                 return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "emv_removeAllCAPK", "()I"));
         }
 
-        static Delegate cb_emv_removeAllCRL;
 #pragma warning disable 0169
         static Delegate GetEmv_removeAllCRLHandler()
         {
@@ -243,7 +235,6 @@ namespace Com.Mivoto.Device
                 return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "emv_removeAllCRL", "()I"));
         }
 
-        static Delegate cb_emv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -283,7 +274,6 @@ namespace Com.Mivoto.Device
             }
         }
 
-        static Delegate cb_emv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -328,7 +318,6 @@ namespace Com.Mivoto.Device
             }
         }
 
-        static Delegate cb_emv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -373,7 +362,6 @@ namespace Com.Mivoto.Device
             }
         }
 
-        static Delegate cb_emv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_Handler()
         {
@@ -406,7 +394,6 @@ namespace Com.Mivoto.Device
             return __ret;
         }
 
-        static Delegate cb_emv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
         static Delegate GetEmv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler()
         {

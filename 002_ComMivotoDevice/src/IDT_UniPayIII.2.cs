@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Mivoto.Device {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']"
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_UniPayIII", DoNotGenerateAcw=true)]
 	public partial class IDT_UniPayIII : global::Java.Lang.Object {
 
 #pragma warning disable 0169
@@ -19,7 +18,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_retrieveCAPK' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_retrieveCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_retrieveCAPK (byte[] data, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -45,7 +43,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -63,7 +60,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_retrieveCAPKList' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_retrieveCAPKList", "(Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_retrieveCAPKList (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -80,7 +76,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_ctls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -98,7 +93,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_retrieveTerminalData' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_retrieveTerminalData", "(Lcom/mivoto/device/ResDataStruct;)I", "GetCtls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_retrieveTerminalData (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -115,7 +109,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_ctls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -136,7 +129,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_setApplicationData' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_setApplicationData", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_setApplicationData (byte[] TLV, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -162,7 +154,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -183,7 +174,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_setCAPK' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_setCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_setCAPK (byte[] key, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -209,7 +199,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_setConfigurationGroup_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setConfigurationGroup_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -230,7 +219,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setConfigurationGroup_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_setConfigurationGroup' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_setConfigurationGroup", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_setConfigurationGroup_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_setConfigurationGroup (byte[] TLV, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -256,7 +244,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -277,7 +264,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_setTerminalData' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("ctls_setTerminalData", "([BLcom/mivoto/device/ResDataStruct;)I", "GetCtls_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Ctls_setTerminalData (byte[] TLV, global::Com.Mivoto.Device.ResDataStruct respData)
@@ -303,7 +289,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_startTransaction_DDIIarrayB;
 #pragma warning disable 0169
 		static Delegate GetCtls_startTransaction_DDIIarrayBHandler ()
 		{
@@ -323,7 +308,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_startTransaction_DDIIarrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='ctls_startTransaction' and count(parameter)=5 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='byte[]']]"
 		[Register ("ctls_startTransaction", "(DDII[B)I", "GetCtls_startTransaction_DDIIarrayBHandler")]
 		public virtual unsafe int Ctls_startTransaction (double amount, double amtOther, int type, int timeout, byte[] tags)
@@ -352,7 +336,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_device_ConnectWithoutValidation_Z;
 #pragma warning disable 0169
 		static Delegate GetDevice_ConnectWithoutValidation_ZHandler ()
 		{
@@ -368,7 +351,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_ConnectWithoutValidation_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='device_ConnectWithoutValidation' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("device_ConnectWithoutValidation", "(Z)V", "GetDevice_ConnectWithoutValidation_ZHandler")]
 		public virtual unsafe void Device_ConnectWithoutValidation (bool noValidate)
@@ -383,7 +365,6 @@ namespace Com.Mivoto.Device {
 				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_ConnectWithoutValidation", "(Z)V"), __args);
 		}
 
-		static Delegate cb_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetDevice_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -401,7 +382,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='device_ReviewAudioJackSetting' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("device_ReviewAudioJackSetting", "(Lcom/mivoto/device/ResDataStruct;)I", "GetDevice_ReviewAudioJackSetting_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Device_ReviewAudioJackSetting (global::Com.Mivoto.Device.ResDataStruct respData)
@@ -418,7 +398,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_device_connect;
 #pragma warning disable 0169
 		static Delegate GetDevice_connectHandler ()
 		{
@@ -434,7 +413,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_device_connect;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='device_connect' and count(parameter)=0]"
 		[Register ("device_connect", "()Z", "GetDevice_connectHandler")]
 		public virtual bool Device_connect ()
@@ -447,7 +425,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "device_connect", "()Z"));
 		}
 
-		static Delegate cb_device_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_;
 #pragma warning disable 0169
 		static Delegate GetDevice_connectWithProfile_Lcom_mivoto_device_StructConfigParameters_Handler ()
 		{

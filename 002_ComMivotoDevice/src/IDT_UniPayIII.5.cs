@@ -21,7 +21,6 @@ namespace Com.Mivoto.Device
 		/// it has not been looked up yet. Because the field is static, the ID found on the first
 		/// call is reused by every instance.
 		/// </summary>
-		static IntPtr id_emv_lcdControlResponse_BB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_lcdControlResponse' and count(parameter)=2 and parameter[1][@type='byte'] and parameter[2][@type='byte']]"
 		[Register ("emv_lcdControlResponse", "(BB)V", "GetEmv_lcdControlResponse_BBHandler")]
 		public virtual unsafe void Emv_lcdControlResponse (sbyte mode, sbyte data)
@@ -52,7 +51,6 @@ namespace Com.Mivoto.Device
 		/// Cached delegate for the Java-to-managed path of emv_removeApplicationData. It stays null
 		/// until the handler getter first runs.
 		/// </summary>
-		static Delegate cb_emv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This getter is named in the Register attribute of Emv_removeApplicationData and is
@@ -90,7 +88,6 @@ namespace Com.Mivoto.Device
 		/// Cached method ID for emv_removeApplicationData, which takes a String and a result object
 		/// and returns int.
 		/// </summary>
-		static IntPtr id_emv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_removeApplicationData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_removeApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_removeApplicationData (string? aid, global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -126,7 +123,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_removeCAPK, built on first request.
 		/// </summary>
-		static Delegate cb_emv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute of Emv_removeCAPK. The Func type must match
@@ -163,7 +159,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_removeCAPK with a byte array and a result object.
 		/// </summary>
-		static IntPtr id_emv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_removeCAPK' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_removeCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_removeCAPK (byte[]? capk, global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -203,7 +198,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_removeCRL.
 		/// </summary>
-		static Delegate cb_emv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute of Emv_removeCRL.
@@ -237,7 +231,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_removeCRL.
 		/// </summary>
-		static IntPtr id_emv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_removeCRL' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_removeCRL", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_removeCRL (byte[]? crlList, global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -270,7 +263,6 @@ namespace Com.Mivoto.Device
 		/// Cached delegate for the Java-to-managed path of emv_removeTerminalData, which takes only
 		/// the result object.
 		/// </summary>
-		static Delegate cb_emv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for Emv_removeTerminalData. Its Func has three pointers because there is no
@@ -300,7 +292,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_removeTerminalData.
 		/// </summary>
-		static IntPtr id_emv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_removeTerminalData' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_removeTerminalData", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_removeTerminalData (global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -323,7 +314,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveAidList.
 		/// </summary>
-		static Delegate cb_emv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -348,7 +338,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveAidList.
 		/// </summary>
-		static IntPtr id_emv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveAidList' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveAidList (global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -370,7 +359,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveApplicationData.
 		/// </summary>
-		static Delegate cb_emv_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -397,7 +385,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveApplicationData.
 		/// </summary>
-		static IntPtr id_emv_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveApplicationData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveApplicationData", "(Ljava/lang/String;Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveApplicationData (string? aid, global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -428,7 +415,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveCAPK.
 		/// </summary>
-		static Delegate cb_emv_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -457,7 +443,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveCAPK.
 		/// </summary>
-		static IntPtr id_emv_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveCAPK' and count(parameter)=2 and parameter[1][@type='byte[]'] and parameter[2][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveCAPK (byte[]? data, global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -490,7 +475,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveCAPKList.
 		/// </summary>
-		static Delegate cb_emv_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -515,7 +499,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveCAPKList.
 		/// </summary>
-		static IntPtr id_emv_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveCAPKList' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveCAPKList", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveCAPKList (global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -536,7 +519,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveCRL.
 		/// </summary>
-		static Delegate cb_emv_retrieveCRL_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveCRL_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -561,7 +543,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveCRL.
 		/// </summary>
-		static IntPtr id_emv_retrieveCRL_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveCRL' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveCRL", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveCRL_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveCRL (global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -583,7 +564,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached delegate for the Java-to-managed path of emv_retrieveTerminalData.
 		/// </summary>
-		static Delegate cb_emv_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -607,7 +587,6 @@ namespace Com.Mivoto.Device
 		/// <summary>
 		/// Cached method ID for emv_retrieveTerminalData.
 		/// </summary>
-		static IntPtr id_emv_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayIII']/method[@name='emv_retrieveTerminalData' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_retrieveTerminalData", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_retrieveTerminalData (global::Com.Mivoto.Device.ResDataStruct? respData)
@@ -630,7 +609,6 @@ namespace Com.Mivoto.Device
 		/// Cached delegate for the Java-to-managed path of emv_retrieveTransactionResult. That
 		/// method takes a byte array and a java.util.Map and returns int.
 		/// </summary>
-		static Delegate cb_emv_retrieveTransactionResult_arrayBLjava_util_Map_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for emv_retrieveTransactionResult. The Func's four pointers are the

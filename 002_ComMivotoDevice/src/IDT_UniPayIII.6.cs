@@ -6,7 +6,6 @@ namespace Com.Mivoto.Device
 {
 	public partial class IDT_UniPayIII
 	{
-		static IntPtr id_emv_retrieveTransactionResult_arrayBLjava_util_Map_;
 		[Register ("emv_retrieveTransactionResult", "([BLjava/util/Map;)I", "GetEmv_retrieveTransactionResult_arrayBLjava_util_Map_Handler")]
 		public unsafe virtual int Emv_retrieveTransactionResult (
 			byte[] tags,
@@ -48,7 +47,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_emv_setApplicationData_Ljava_lang_String_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setApplicationData_Ljava_lang_String_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -70,7 +68,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setApplicationData_Ljava_lang_String_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setApplicationData", "(Ljava/lang/String;[BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setApplicationData_Ljava_lang_String_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Emv_setApplicationData (string? aid, byte[]? TLV, global::Com.Mivoto.Device.ResDataStruct? respData)
 		{
@@ -98,7 +95,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static IntPtr id_emv_setAutoAuthenticateTransaction_Z;
 		[Register ("emv_setAutoAuthenticateTransaction", "(Z)V", "")]
 		public static unsafe void Emv_setAutoAuthenticateTransaction (bool auto)
 		{
@@ -109,7 +105,6 @@ namespace Com.Mivoto.Device
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_emv_setAutoAuthenticateTransaction_Z, __args);
 		}
 
-		static IntPtr id_emv_setAutoCompleteTransaction_Z;
 		[Register ("emv_setAutoCompleteTransaction", "(Z)V", "")]
 		public static unsafe void Emv_setAutoCompleteTransaction (bool auto)
 		{
@@ -120,7 +115,6 @@ namespace Com.Mivoto.Device
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_emv_setAutoCompleteTransaction_Z, __args);
 		}
 
-		static Delegate cb_emv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -141,7 +135,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Emv_setCAPK (byte[]? key, global::Com.Mivoto.Device.ResDataStruct? respData)
 		{
@@ -166,7 +159,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_emv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -187,7 +179,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setCRL", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Emv_setCRL (byte[]? crlList, global::Com.Mivoto.Device.ResDataStruct? respData)
 		{
@@ -212,7 +203,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -233,7 +223,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setTerminalData", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Emv_setTerminalData (byte[]? TLV, global::Com.Mivoto.Device.ResDataStruct? respData)
 		{
@@ -258,7 +247,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_emv_startTransaction_DDIIarrayBZ;
 #pragma warning disable 0169
 		static Delegate GetEmv_startTransaction_DDIIarrayBZHandler ()
 		{
@@ -278,7 +266,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_startTransaction_DDIIarrayBZ;
 		[Register ("emv_startTransaction", "(DDII[BZ)I", "GetEmv_startTransaction_DDIIarrayBZHandler")]
 		public unsafe virtual int Emv_startTransaction (double amount, double amtOther, int type, int timeout, byte[]? tags, bool forceOnline)
 		{
@@ -307,7 +294,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -328,7 +314,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("icc_exchangeAPDU", "([BLcom/mivoto/device/ResDataStruct;)I", "GetIcc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public unsafe virtual int Icc_exchangeAPDU (byte[]? dataAPDU, global::Com.Mivoto.Device.ResDataStruct? response)
 		{
@@ -353,7 +338,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static Delegate cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler ()
 		{
@@ -371,7 +355,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 		[Register ("icc_getICCReaderStatus", "(Lcom/mivoto/device/ICCReaderStatusStruct;)I", "GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler")]
 		public unsafe virtual int Icc_getICCReaderStatus (global::Com.Mivoto.Device.ICCReaderStatusStruct? ICCStatus)
 		{
@@ -387,7 +370,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_icc_passthroughOffICC;
 #pragma warning disable 0169
 		static Delegate GetIcc_passthroughOffICCHandler ()
 		{
@@ -403,7 +385,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_passthroughOffICC;
 		[Register ("icc_passthroughOffICC", "()I", "GetIcc_passthroughOffICCHandler")]
 		public virtual unsafe int Icc_passthroughOffICC ()
 		{
@@ -415,7 +396,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOffICC", "()I"));
 		}
 
-		static Delegate cb_icc_passthroughOnICC;
 #pragma warning disable 0169
 		static Delegate GetIcc_passthroughOnICCHandler ()
 		{
@@ -431,7 +411,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_passthroughOnICC;
 		[Register ("icc_passthroughOnICC", "()I", "GetIcc_passthroughOnICCHandler")]
 		public virtual unsafe int Icc_passthroughOnICC ()
 		{
@@ -443,7 +422,6 @@ namespace Com.Mivoto.Device
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOnICC", "()I"));
 		}
 
-		static Delegate cb_icc_powerOffICC_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_powerOffICC_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{

@@ -16,7 +16,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayI_V']/method[@name='emv_cancelTransaction' and count(parameter)=1 and parameter[1][@type='com.mivoto.device.ResDataStruct']]"
 		[Register ("emv_cancelTransaction", "(Lcom/mivoto/device/ResDataStruct;)I", "GetEmv_cancelTransaction_Lcom_mivoto_device_ResDataStruct_Handler")]
@@ -34,7 +33,6 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static Delegate cb_emv_completeTransaction_ZarrayBarrayBarrayBarrayB;
 #pragma warning disable 0169
 		static Delegate GetEmv_completeTransaction_ZarrayBarrayBarrayBarrayBHandler ()
 		{
@@ -63,7 +61,6 @@ namespace Com.Mivoto.Device
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_completeTransaction_ZarrayBarrayBarrayBarrayB;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayI_V']/method[@name='emv_completeTransaction' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='byte[]'] and parameter[3][@type='byte[]'] and parameter[4][@type='byte[]'] and parameter[5][@type='byte[]']]"
 		[Register ("emv_completeTransaction", "(Z[B[B[B[B)I", "GetEmv_completeTransaction_ZarrayBarrayBarrayBarrayBHandler")]
@@ -108,7 +105,6 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static IntPtr id_emv_getAutoAuthenticateTransaction;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayI_V']/method[@name='emv_getAutoAuthenticateTransaction' and count(parameter)=0]"
 		[Register ("emv_getAutoAuthenticateTransaction", "()Z", "")]
@@ -119,7 +115,6 @@ namespace Com.Mivoto.Device
 			return  JNIEnv.CallStaticBooleanMethod (class_ref, id_emv_getAutoAuthenticateTransaction);
 		}
 
-		static IntPtr id_emv_getAutoCompleteTransaction;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayI_V']/method[@name='emv_getAutoCompleteTransaction' and count(parameter)=0]"
 		[Register ("emv_getAutoCompleteTransaction", "()Z", "")]
@@ -130,9 +125,7 @@ namespace Com.Mivoto.Device
 			return  JNIEnv.CallStaticBooleanMethod (class_ref, id_emv_getAutoCompleteTransaction);
 		}
 
-		static IntPtr id_emv_getEMVConfigurationCheckValue_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_getEMVConfigurationCheckValue_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_getEMVConfigurationCheckValue_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -166,9 +159,7 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static IntPtr id_emv_getEMVKernelCheckValue_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_getEMVKernelCheckValue_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_getEMVKernelCheckValue_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -202,9 +193,7 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static IntPtr id_emv_getEMVKernelVersion_Ljava_lang_StringBuilder_;
 
-		static Delegate cb_emv_getEMVKernelVersion_Ljava_lang_StringBuilder_;
 #pragma warning disable 0169
 		static Delegate GetEmv_getEMVKernelVersion_Ljava_lang_StringBuilder_Handler ()
 		{
@@ -238,9 +227,7 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static IntPtr id_emv_lcdControlResponse_BB;
 
-		static Delegate cb_emv_lcdControlResponse_BB;
 #pragma warning disable 0169
 		static Delegate GetEmv_lcdControlResponse_BBHandler ()
 		{
@@ -271,9 +258,7 @@ namespace Com.Mivoto.Device
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "emv_lcdControlResponse", "(BB)V"), __args);
 		}
 
-		static IntPtr id_emv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -314,9 +299,7 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static IntPtr id_emv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -362,9 +345,7 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static IntPtr id_emv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_removeCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -410,9 +391,7 @@ namespace Com.Mivoto.Device
 			}
 		}
 
-		static IntPtr id_emv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_removeTerminalData_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -446,9 +425,7 @@ namespace Com.Mivoto.Device
 			return __ret;
 		}
 
-		static IntPtr id_emv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_emv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{

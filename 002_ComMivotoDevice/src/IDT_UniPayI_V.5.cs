@@ -7,7 +7,6 @@ namespace Com.Mivoto.Device {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mivoto.device']/class[@name='IDT_UniPayI.V']"
 	public partial class IDT_UniPayI_V : global::Java.Lang.Object {
 
-		static IntPtr id_msr_getSingleSetting_BarrayB;
 
 #pragma warning disable 0169
 

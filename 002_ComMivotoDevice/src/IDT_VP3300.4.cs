@@ -12,7 +12,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_VP3300", DoNotGenerateAcw=true)]
 	public partial class IDT_VP3300 : global::Java.Lang.Object {
 		/// <summary>
 		/// The attribute ties this method to the Java method by name and JNI signature: it takes a

@@ -4,7 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Mivoto.Device {
-	[global::Android.Runtime.Register ("com/mivoto/device/IDT_VP3300", DoNotGenerateAcw=true)]
 	public partial class IDT_VP3300 : global::Java.Lang.Object {
 
 #pragma warning disable 0169
@@ -15,7 +14,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_removeAllCAPK;
 		/// <summary>
 		/// <para>Removes all the CAPKs on the device</para>
 		/// </summary>
@@ -34,7 +32,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeAllCAPK", "()I"));
 		}
 
-		static Delegate cb_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -53,7 +50,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Removes application data for a given AID</para>
 		/// </summary>
@@ -79,7 +75,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -100,7 +95,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Removes the specified CAPK on the device</para>
 		/// </summary>
@@ -129,7 +123,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_removeConfigurationGroup_I;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeConfigurationGroup_IHandler ()
 		{
@@ -145,7 +138,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_removeConfigurationGroup_I;
 		/// <summary>
 		/// <para>Remove terminal configuration group</para>
 		/// </summary>
@@ -165,7 +157,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeConfigurationGroup", "(I)I"), __args);
 		}
 
-		static Delegate cb_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -183,7 +174,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Retrieves the AID list from the device</para>
 		/// </summary>
@@ -203,7 +193,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
 		}
 
-		static Delegate cb_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -222,7 +211,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Retrieves application data for the specified AID</para>
 		/// </summary>
@@ -248,7 +236,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -269,7 +256,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Retrieves the specified CAPK</para>
 		/// </summary>
@@ -298,7 +284,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -316,7 +301,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveCAPKList_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Retrieve the CAPK list from the device</para>
 		/// </summary>
@@ -336,7 +320,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveCAPKList", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
 		}
 
-		static Delegate cb_ctls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -354,7 +337,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_retrieveTerminalData_Lcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Retrieves terminal data from the device</para>
 		/// </summary>
@@ -374,7 +356,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveTerminalData", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
 		}
 
-		static Delegate cb_ctls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -395,7 +376,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setApplicationData_arrayBLcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Sets application data.</para>
 		/// </summary>
@@ -424,7 +404,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_ctls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -445,7 +424,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_ctls_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		/// <summary>
 		/// <para>Sets CAPK information on contactless terminal</para>
 		/// </summary>

@@ -22,9 +22,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_getXMLVersionInfo", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 		}
-		static IntPtr id_config_getXMLVersionInfo;
 
-		static Delegate cb_config_loadingConfigurationXMLFile_Z;
 #pragma warning disable 0169
 		static Delegate GetConfig_loadingConfigurationXMLFile_ZHandler ()
 		{
@@ -52,9 +50,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "config_loadingConfigurationXMLFile", "(Z)Z"), __args);
 		}
-		static IntPtr id_config_loadingConfigurationXMLFile_Z;
 
-		static Delegate cb_config_setXMLFileNameWithPath_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetConfig_setXMLFileNameWithPath_Ljava_lang_String_Handler ()
 		{
@@ -88,9 +84,7 @@ namespace Com.Mivoto.Device
 				JNIEnv.DeleteLocalRef (native_path);
 			}
 		}
-		static IntPtr id_config_setXMLFileNameWithPath_Ljava_lang_String_;
 
-		static Delegate cb_ctls_cancelTransaction;
 #pragma warning disable 0169
 		static Delegate GetCtls_cancelTransactionHandler ()
 		{
@@ -116,9 +110,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_cancelTransaction", "()I"));
 		}
-		static IntPtr id_ctls_cancelTransaction;
 
-		static Delegate cb_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -150,9 +142,7 @@ namespace Com.Mivoto.Device
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_getAllConfigurationGroups", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
 			return __ret;
 		}
-		static IntPtr id_ctls_getAllConfigurationGroups_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -185,9 +175,7 @@ namespace Com.Mivoto.Device
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_getConfigurationGroup", "(ILcom/mivoto/device/ResDataStruct;)I"), __args);
 			return __ret;
 		}
-		static IntPtr id_ctls_getConfigurationGroup_ILcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_removeAllApplicationData;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeAllApplicationDataHandler ()
 		{
@@ -213,9 +201,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeAllApplicationData", "()I"));
 		}
-		static IntPtr id_ctls_removeAllApplicationData;
 
-		static Delegate cb_ctls_removeAllCAPK;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeAllCAPKHandler ()
 		{
@@ -241,9 +227,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeAllCAPK", "()I"));
 		}
-		static IntPtr id_ctls_removeAllCAPK;
 
-		static Delegate cb_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -282,9 +266,7 @@ namespace Com.Mivoto.Device
 				JNIEnv.DeleteLocalRef (native_aid);
 			}
 		}
-		static IntPtr id_ctls_removeApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -328,9 +310,7 @@ namespace Com.Mivoto.Device
 				}
 			}
 		}
-		static IntPtr id_ctls_removeCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_removeConfigurationGroup_I;
 #pragma warning disable 0169
 		static Delegate GetCtls_removeConfigurationGroup_IHandler ()
 		{
@@ -358,9 +338,7 @@ namespace Com.Mivoto.Device
 			else
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_removeConfigurationGroup", "(I)I"), __args);
 		}
-		static IntPtr id_ctls_removeConfigurationGroup_I;
 
-		static Delegate cb_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -392,9 +370,7 @@ namespace Com.Mivoto.Device
 				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ctls_retrieveAidList", "(Lcom/mivoto/device/ResDataStruct;)I"), __args);
 			return __ret;
 		}
-		static IntPtr id_ctls_retrieveAidList_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -433,9 +409,7 @@ namespace Com.Mivoto.Device
 				JNIEnv.DeleteLocalRef (native_aid);
 			}
 		}
-		static IntPtr id_ctls_retrieveApplicationData_Ljava_lang_String_Lcom_mivoto_device_ResDataStruct_;
 
-		static Delegate cb_ctls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetCtls_retrieveCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{

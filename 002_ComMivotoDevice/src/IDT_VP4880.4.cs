@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Mivoto.Device
 {
-    [global::Android.Runtime.Register ("com/mivoto/device/IDT_VP4880", DoNotGenerateAcw=true)]
     public partial class IDT_VP4880 : global::Java.Lang.Object
     {
 

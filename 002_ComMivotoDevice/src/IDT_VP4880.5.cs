@@ -13,7 +13,6 @@ namespace Com.Mivoto.Device {
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_emv_setAutoCompleteTransaction_Z, __args);
 		}
 
-		static Delegate cb_emv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -34,7 +33,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setCAPK", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setCAPK_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_setCAPK (byte[] key, global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -59,7 +57,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_emv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -80,7 +77,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setCRL", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setCRL_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_setCRL (byte[] crlList, global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -105,7 +101,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetEmv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -126,7 +121,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("emv_setTerminalData", "([BLcom/mivoto/device/ResDataStruct;)I", "GetEmv_setTerminalData_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Emv_setTerminalData (byte[] TLV, global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -151,7 +145,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_emv_startTransaction_DDIIarrayBZ;
 #pragma warning disable 0169
 		static Delegate GetEmv_startTransaction_DDIIarrayBZHandler ()
 		{
@@ -171,7 +164,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_emv_startTransaction_DDIIarrayBZ;
 		[Register ("emv_startTransaction", "(DDII[BZ)I", "GetEmv_startTransaction_DDIIarrayBZHandler")]
 		public virtual unsafe int Emv_startTransaction (double amount, double amtOther, int type, int timeout, byte[] tags, bool forceOnline)
 		{
@@ -200,7 +192,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -221,7 +212,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_;
 		[Register ("icc_exchangeAPDU", "([BLcom/mivoto/device/ResDataStruct;)I", "GetIcc_exchangeAPDU_arrayBLcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_exchangeAPDU (byte[] dataAPDU, global::Com.Mivoto.Device.ResDataStruct response)
 		{
@@ -246,7 +236,6 @@ namespace Com.Mivoto.Device {
 			}
 		}
 
-		static Delegate cb_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler ()
 		{
@@ -264,7 +253,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_;
 		[Register ("icc_getICCReaderStatus", "(Lcom/mivoto/device/ICCReaderStatusStruct;)I", "GetIcc_getICCReaderStatus_Lcom_mivoto_device_ICCReaderStatusStruct_Handler")]
 		public virtual unsafe int Icc_getICCReaderStatus (global::Com.Mivoto.Device.ICCReaderStatusStruct ICCStatus)
 		{
@@ -280,7 +268,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_icc_passthroughOffICC;
 #pragma warning disable 0169
 		static Delegate GetIcc_passthroughOffICCHandler ()
 		{
@@ -296,7 +283,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_passthroughOffICC;
 		[Register ("icc_passthroughOffICC", "()I", "GetIcc_passthroughOffICCHandler")]
 		public virtual int Icc_passthroughOffICC ()
 		{
@@ -308,7 +294,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOffICC", "()I"));
 		}
 
-		static Delegate cb_icc_passthroughOnICC;
 #pragma warning disable 0169
 		static Delegate GetIcc_passthroughOnICCHandler ()
 		{
@@ -324,7 +309,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_passthroughOnICC;
 		[Register ("icc_passthroughOnICC", "()I", "GetIcc_passthroughOnICCHandler")]
 		public virtual int Icc_passthroughOnICC ()
 		{
@@ -336,7 +320,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "icc_passthroughOnICC", "()I"));
 		}
 
-		static Delegate cb_icc_powerOffICC_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_powerOffICC_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -354,7 +337,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_powerOffICC_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("icc_powerOffICC", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_powerOffICC_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_powerOffICC (global::Com.Mivoto.Device.ResDataStruct respData)
 		{
@@ -370,7 +352,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_icc_powerOnICC_Lcom_mivoto_device_ResDataStruct_;
 #pragma warning disable 0169
 		static Delegate GetIcc_powerOnICC_Lcom_mivoto_device_ResDataStruct_Handler ()
 		{
@@ -388,7 +369,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_icc_powerOnICC_Lcom_mivoto_device_ResDataStruct_;
 		[Register ("icc_powerOnICC", "(Lcom/mivoto/device/ResDataStruct;)I", "GetIcc_powerOnICC_Lcom_mivoto_device_ResDataStruct_Handler")]
 		public virtual unsafe int Icc_powerOnICC (global::Com.Mivoto.Device.ResDataStruct atrPPS)
 		{
@@ -404,7 +384,6 @@ namespace Com.Mivoto.Device {
 			return __ret;
 		}
 
-		static Delegate cb_log_deleteLogs;
 #pragma warning disable 0169
 		static Delegate GetLog_deleteLogsHandler ()
 		{
@@ -420,7 +399,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_log_deleteLogs;
 		[Register ("log_deleteLogs", "()I", "GetLog_deleteLogsHandler")]
 		public virtual int Log_deleteLogs ()
 		{
@@ -432,7 +410,6 @@ namespace Com.Mivoto.Device {
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log_deleteLogs", "()I"));
 		}
 
-		static Delegate cb_log_setSaveLogEnable_Z;
 #pragma warning disable 0169
 		static Delegate GetLog_setSaveLogEnable_ZHandler ()
 		{
@@ -448,7 +425,6 @@ namespace Com.Mivoto.Device {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_log_setSaveLogEnable_Z;
 		[Register ("log_setSaveLogEnable", "(Z)V", "GetLog_setSaveLogEnable_ZHandler")]
 		public virtual unsafe void Log_setSaveLogEnable (bool enable)
 		{

@@ -1243,7 +1243,7 @@ namespace quavovo.droid
                     IDT_VP3300.Emv_setAutoAuthenticateTransaction(false);
                     IDT_VP3300.Emv_setAutoCompleteTransaction(true);
                     // The return code is only logged; no dialog reflects a failure to start.
-                    int beginResult = MilaRex.Emv_startTransaction(1.00, 0.00, 0, 30, null, true);
+                    int beginResult = MilaRex.Emv_startTransaction((double)decimal.Parse(editText.Text), 0.00, 0, 30, null, true);
 
                     Console.WriteLine("EMV RETURN CODE:" + beginResult);
                     Console.WriteLine("EMV RETURN CODE:" + MilaRex.Device_getResponseCodeString(beginResult));

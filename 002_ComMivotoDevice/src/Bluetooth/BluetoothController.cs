@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Bluetooth;
 using Android.Util;
-using Java.Io;
 using Java.Util;
 
 namespace Com.Mivoto.Device.Bluetooth

@@ -28,12 +28,12 @@ namespace Com.Mivoto.Device.Audiojack.Tasks {
 		static IntPtr id_ctor_Lcom_mivoto_device_audiojack_tasks_TaskManager_Lcom_mivoto_device_audiojack_ReaderCommunication_ZLjava_util_List_Lcom_mivoto_device_IDT_Device_TaskExport_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mivoto.device.audiojack.tasks']/class[@name='AutoConfigTask']/constructor[@name='AutoConfigTask' and count(parameter)=5 and parameter[1][@type='com.mivoto.device.audiojack.tasks.TaskManager'] and parameter[2][@type='com.mivoto.device.audiojack.ReaderCommunication'] and parameter[3][@type='boolean'] and parameter[4][@type='java.util.List&lt;com.mivoto.device.audiojack.StructConfigParameters&gt;'] and parameter[5][@type='com.mivoto.device.IDT_Device.TaskExport']]"
 		[Register (".ctor", "(Lcom/mivoto/device/audiojack/tasks/TaskManager;Lcom/mivoto/device/audiojack/ReaderCommunication;ZLjava/util/List;Lcom/mivoto/device/IDT_Device$TaskExport;)V", "")]
-		public unsafe AutoConfigTask (global::Com.Mivoto.Device.Audiojack.Tasks.TaskManager umMan, global::Com.Mivoto.Device.Audiojack.IReaderCommunication readerCommunication, bool readerSupportsCommand, global::System.Collections.Generic.IList<global::Com.Mivoto.Device.Audiojack.StructConfigParameters> templates, global::Com.Mivoto.Device.IDT_Device.TaskExport taskExport) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AutoConfigTask (global::Com.Mivoto.Device.Audiojack.Tasks.TaskManager umMan, global::Com.Mivoto.Device.Audiojack.IReaderCommunication readerCommunication, bool readerSupportsCommand, global::System.Collections.Generic.IList<global::Com.Mivoto.Device.StructConfigParameters> templates, global::Com.Mivoto.Device.IDT_Device.TaskExport taskExport) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_templates = global::Android.Runtime.JavaList<global::Com.Mivoto.Device.Audiojack.StructConfigParameters>.ToLocalJniHandle (templates);
+			IntPtr native_templates = global::Android.Runtime.JavaList<global::Com.Mivoto.Device.StructConfigParameters>.ToLocalJniHandle (templates);
 			try {
 				JValue* __args = stackalloc JValue [5];
 				__args [0] = new JValue (umMan);
