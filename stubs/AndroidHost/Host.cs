@@ -56,7 +56,7 @@ namespace AndroidHost
 				? new global::Android.Content.Intent (global::Android.Content.Intent.ActionMain)
 				: new global::Android.Content.Intent (global::Android.Content.Intent.ActionView, global::Android.Net.Uri.Parse (dataUri));
 			Exception failed = null;
-			JavaStandIn.UiThread.Invoke (() => {
+			Ui (() => {
 				try {
 					activity = (global::Android.App.Activity) Activator.CreateInstance (type);
 					activity.Intent = intent;
@@ -122,12 +122,12 @@ namespace AndroidHost
 				return;
 			running = false;
 			try {
-				JavaStandIn.UiThread.Invoke (() => {
+				Ui (() => {
 					foreach (var dialog in global::Android.App.Dialog.Showing)
 						dialog.Dismiss ();
 					FormsStandIn.Screen.Reset ();
 				});
-				JavaStandIn.UiThread.Idle ();
+				Idle ();
 			} finally {
 				JavaStandIn.UiThread.Unhandled -= OnUnhandled;
 				FormsStandIn.Screen.Printed -= OnPrinted;
@@ -177,9 +177,6 @@ namespace AndroidHost
 				return;
 			case "quit":
 				Stop ();
-				return;
-			case "help":
-				Print (Help + string.Join (", ", JavaStandIn.DeviceCommands.Verbs.OrderBy (v => v)));
 				return;
 			}
 
@@ -429,7 +426,7 @@ namespace AndroidHost
 			string last = null;
 			int same = 0;
 			while (DateTime.UtcNow < until) {
-				JavaStandIn.UiThread.Idle ();
+				Idle ();
 				var now = string.Join ("\n", Ui (ScreenView.Render));
 				if (now == last) {
 					if (++same >= 2)
@@ -468,9 +465,31 @@ namespace AndroidHost
 			screen?.WriteLine (line);
 		}
 
-		static T Ui<T> (Func<T> f) => JavaStandIn.UiThread.Invoke (f);
+		/// <summary>How long the main thread may stay busy before the screen gives up on a command (Android's "not responding").</summary>
+		static readonly TimeSpan notResponding = TimeSpan.FromSeconds (30);
 
-		static void Ui (Action a) => JavaStandIn.UiThread.Invoke (a);
+		/// <summary>Runs on the main thread and waits for it; a main thread that stays busy is reported, not waited for forever.</summary>
+		static T Ui<T> (Func<T> f)
+		{
+			if (JavaStandIn.UiThread.IsCurrent)
+				return f ();
+			var done = new System.Threading.Tasks.TaskCompletionSource<T> (System.Threading.Tasks.TaskCreationOptions.RunContinuationsAsynchronously);
+			JavaStandIn.UiThread.Post (() => {
+				try { done.SetResult (f ()); } catch (Exception e) { done.SetException (e); }
+			});
+			if (!((IAsyncResult) done.Task).AsyncWaitHandle.WaitOne (notResponding))
+				throw new ScreenException ("the app is not responding: its main thread has been busy for " + notResponding.TotalSeconds + " s");
+			return done.Task.GetAwaiter ().GetResult ();
+		}
+
+		/// <summary>Waits until what was posted to the main thread so far, and what that posted, has run.</summary>
+		static void Idle ()
+		{
+			for (int i = 0; i < 3; i++)
+				Ui (() => { });
+		}
+
+		static void Ui (Action a) => Ui<object> (() => { a (); return null; });
 	}
 
 	/// <summary>A screen command that cannot be done (printed as `error: ...`).</summary>

@@ -139,6 +139,9 @@ namespace AndroidHost
 			case Button button:
 				kind = "button";
 				value = button.Text ?? "";
+				// A button without text shows its colour (the colour pickers' buttons).
+				if (value.Length == 0 && button.BackgroundColor != Color.Default)
+					value = "(colour " + button.BackgroundColor.ToHex () + ")";
 				break;
 			case Image image:
 				kind = "image";
@@ -158,7 +161,7 @@ namespace AndroidHost
 					break;
 				}
 				if (element is Page || element is Layout || !(element is View))
-					return Tappable (element) && name != null ? new Control { Element = element, Name = name, Kind = "area", Value = "" } : null;
+					return Tappable (element) && name != null ? new Control { Element = element, Name = name, Kind = "area", Value = "(tap)" } : null;
 				kind = "view";
 				value = element.GetType ().Name;
 				break;
