@@ -82,6 +82,8 @@ namespace MivotoSdk
 		public const int ProcessingDelayMs = 200;
 		/// <summary>The wait of msr_startMSRSwipe, which takes no timeout.</summary>
 		public const int SwipeTimeoutSeconds = 30;
+		/// <summary>The longest the SDK thread waits for the main thread to run what a callback posted.</summary>
+		const int UiCatchUpMs = 2000;
 
 		static readonly object gate = new object ();
 		static bool on = true;
@@ -112,6 +114,9 @@ namespace MivotoSdk
 							} catch (Exception e) {
 								Console.Error.WriteLine ("reader: the listener threw " + e.GetType ().Name + ": " + e.Message);
 							}
+							// The reader's messages come at a person's pace: what a callback posted to the main thread
+							// (e.g. a dialog built from the app's shared builder) runs before the next callback starts.
+							Task.Run (() => UiThread.Idle ()).Wait (UiCatchUpMs);
 						}
 					}) { IsBackground = true, Name = "VP3300 SDK" };
 					eventThread.Start ();
