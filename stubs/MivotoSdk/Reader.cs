@@ -128,7 +128,12 @@ namespace MivotoSdk
 		static void Notify (SdkInstance s, string name, string signature, params object[] args)
 		{
 			var listener = s.Listener;
-			if (listener != null)
+			if (listener == null)
+				return;
+			// The link's events come on the main thread: the app's listener sets its pages' labels right there.
+			if (name == "deviceConnected" || name == "deviceDisconnected")
+				Post (() => UiThread.Invoke (() => Vm.Call (listener, name, signature, args)));
+			else
 				Post (() => Vm.Call (listener, name, signature, args));
 		}
 

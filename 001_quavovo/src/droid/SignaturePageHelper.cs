@@ -25,7 +25,7 @@ namespace quavovo.droid
             try
             {
                 string merchantEmail = Setting("merchantEmail");
-                string customerEmail = Value("EMAIL");
+                string customerEmail = result["EMAIL"] ?? ""; // the caller has URL-decoded it already
 
                 var message = new MailMessage();
                 if (Setting("emailCustomer") == "True" && customerEmail != "")
@@ -42,19 +42,22 @@ namespace quavovo.droid
                 }
                 message.From = new MailAddress(merchantEmail != "" ? merchantEmail : "noreply@quavovo.com", Setting("merchantDBA"));
                 message.Subject = "Receipt from " + Setting("merchantDBA");
+                message.BodyEncoding = Encoding.UTF8;
+                message.BodyTransferEncoding = System.Net.Mime.TransferEncoding.QuotedPrintable;
 
                 var body = new StringBuilder();
-                body.AppendLine(Setting("merchantDBA"));
-                body.AppendLine(Setting("merchantAddress"));
-                body.AppendLine();
-                Line(body, "Customer", customerName);
+                body.Append(Setting("merchantDBA") + "\r\n" + Setting("merchantAddress") + "\r\n\r\n");
+                Line(body, "Date", DateTime.Now.ToString("yyyy-MM-dd HH:mm"));
+                Line(body, "Customer", (customerName ?? "").Trim());
                 Line(body, "Amount", Value("AMOUNT"));
                 Line(body, "Card Type", Value("CARD_TYPE"));
+                Line(body, "Account", Value("PAYMENT_ACCOUNT"));
                 Line(body, "Transaction ID", Value("TRANS_ID"));
                 Line(body, "Authorization Code", Value("AUTH_CODE"));
                 Line(body, "Message", Value("MESSAGE"));
                 Line(body, "Application", Value("EMV_APPNAME"));
                 Line(body, "AID", Value("EMV_APPLICATION"));
+                Line(body, "Entry", Value("EMV_DATA_SOURCE"));
                 if (signaturePad != null && !signaturePad.IsBlank)
                 {
                     var signature = new MemoryStream();
@@ -79,7 +82,13 @@ namespace quavovo.droid
             }
             catch (Exception ex)
             {
-                return ex.Message;
+                // "Failure sending mail." says little alone: add what lay under it (e.g. "Connection refused")
+                string reason = ex.Message;
+                for (var inner = ex.InnerException; inner != null; inner = inner.InnerException)
+                {
+                    reason += " " + inner.Message;
+                }
+                return reason;
             }
         }
 
@@ -97,7 +106,7 @@ namespace quavovo.droid
         {
             if (!string.IsNullOrEmpty(value))
             {
-                body.AppendLine(label + ": " + value);
+                body.Append(label + ": " + value + "\r\n");
             }
         }
     }

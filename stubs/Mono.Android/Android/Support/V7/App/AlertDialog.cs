@@ -46,9 +46,15 @@ namespace Android.Support.V7.App
 				return this;
 			}
 
+			/// <summary>How long Android takes to build a dialog's window and views, in milliseconds (a phone's few).</summary>
+			const int CreateMs = 15;
+
 			/// <summary>A new dialog with what the builder holds now; the builder keeps it all for the next one.</summary>
 			public AlertDialog Create ()
 			{
+				// As on a phone, this takes a moment: work already handed to another thread (the app's loop that
+				// dismisses its dialogs) gets through before the new dialog is stored or shown.
+				System.Threading.Thread.Sleep (CreateMs);
 				var dialog = new AlertDialog (context) { Title = title, Message = message, View = view };
 				var buttons = new List<DialogButton> ();
 				if (negativeText != null)
