@@ -470,16 +470,7 @@ namespace MivotoSdk
 					return refused;
 				var read = pending;
 				if (!read.Emv) {
-					read.Processing = true;
-					read.Timer?.Cancel ();
-					After (ProcessingDelayMs, () => {
-						lock (gate) {
-							if (pending != read)
-								return;
-							EndRead ();
-							Notify (read.Owner, "swipeMSRData", "(L" + StructClasses.MsrData + ";)V", MsrData (card));
-						}
-					});
+					Deliver (read, () => Notify (read.Owner, "swipeMSRData", "(L" + StructClasses.MsrData + ";)V", MsrData (card)));
 					return "reader: swiped " + card.Name;
 				}
 				if (!read.FallbackArmed && card.Chip) {
@@ -487,18 +478,11 @@ namespace MivotoSdk
 					return "reader: " + card.Name + " has a chip; the reader asks to insert it";
 				}
 				bool fallback = read.FallbackArmed;
-				read.Processing = true;
-				read.Timer?.Cancel ();
-				After (ProcessingDelayMs, () => {
-					lock (gate) {
-						if (pending != read)
-							return;
-						EndRead ();
-						var data = Vm.New (StructClasses.EmvData, "()V");
-						data ["result"] = EmvResult.MsrSuccess;
-						data ["msr_cardData"] = MsrData (card);
-						Notify (read.Owner, "emvTransactionData", "(L" + StructClasses.EmvData + ";)V", data);
-					}
+				Deliver (read, () => {
+					var data = Vm.New (StructClasses.EmvData, "()V");
+					data ["result"] = EmvResult.MsrSuccess;
+					data ["msr_cardData"] = MsrData (card);
+					Notify (read.Owner, "emvTransactionData", "(L" + StructClasses.EmvData + ";)V", data);
 				});
 				return "reader: swiped " + card.Name + (fallback ? " (fallback from the chip)" : " during the EMV transaction");
 			}
@@ -530,27 +514,35 @@ namespace MivotoSdk
 					Notify (read.Owner, "emvTransactionData", "(L" + StructClasses.EmvData + ";)V", failed);
 					return "reader: inserted " + card.Name + "; its chip cannot be read and fallback is not allowed: transaction ended";
 				}
-				read.Processing = true;
-				read.Timer?.Cancel ();
 				Lcd (read, "PLEASE WAIT");
-				After (ProcessingDelayMs, () => {
-					lock (gate) {
-						if (pending != read)
-							return;
-						EndRead ();
-						var ksn = CardData.NextKsn ();
-						var (clear, encrypted, masked) = CardData.EmvTags (card, read.Amount, read.OtherAmount, read.Type, ksn);
-						var data = Vm.New (StructClasses.EmvData, "()V");
-						data ["result"] = read.ForceOnline || !autoAuthenticate ? EmvResult.GoOnline : EmvResult.ApprovedOffline;
-						data ["unencryptedTags"] = clear;
-						data ["encryptedTags"] = encrypted;
-						data ["maskedTags"] = masked;
-						Lcd (read, read.ForceOnline || !autoAuthenticate ? "GO ONLINE" : "APPROVED");
-						Notify (read.Owner, "emvTransactionData", "(L" + StructClasses.EmvData + ";)V", data);
-					}
+				Deliver (read, () => {
+					var ksn = CardData.NextKsn ();
+					var (clear, encrypted, masked) = CardData.EmvTags (card, read.Amount, read.OtherAmount, read.Type, ksn);
+					var data = Vm.New (StructClasses.EmvData, "()V");
+					data ["result"] = read.ForceOnline || !autoAuthenticate ? EmvResult.GoOnline : EmvResult.ApprovedOffline;
+					data ["unencryptedTags"] = clear;
+					data ["encryptedTags"] = encrypted;
+					data ["maskedTags"] = masked;
+					Lcd (read, read.ForceOnline || !autoAuthenticate ? "GO ONLINE" : "APPROVED");
+					Notify (read.Owner, "emvTransactionData", "(L" + StructClasses.EmvData + ";)V", data);
 				});
 				return "reader: inserted " + card.Name;
 			}
+		}
+
+		/// <summary>Takes the presented card: after the reader's processing time the read ends and the result goes to the listener.</summary>
+		static void Deliver (CardRead read, Action report)
+		{
+			read.Processing = true;
+			read.Timer?.Cancel ();
+			After (ProcessingDelayMs, () => {
+				lock (gate) {
+					if (pending != read)
+						return;
+					EndRead ();
+					report ();
+				}
+			});
 		}
 
 		/// <summary>An IDTMSRData of a swipe of the card (a new KSN).</summary>
