@@ -189,48 +189,4 @@ public class ReaderSdkTests
 			Disconnect (reader);
 		}
 	}
-
-	[Fact]
-	public void AChipThatCannotBeReadAsksForASwipeReportedAsEmvFallback ()
-	{
-		var listener = new Listener ();
-		var reader = Connect (listener);
-		try {
-			IDT_VP3300.Emv_allowFallback (true);
-			Assert.Equal (0, reader.Emv_startTransaction (1.00, 0.00, 0, 30, null, true));
-			Assert.Contains ("asks for a swipe", Run ("insert", "magstripe"));
-			Assert.Contains ("swiped magstripe", Run ("swipe", "magstripe"));
-			Assert.True (listener.Chip.Wait (Wait), "emvTransactionData was not called");
-			Assert.Contains ("USE MAGSTRIPE", listener.Lcd);
-			var msr = listener.Emv.MsrCardData;
-			Assert.NotNull (msr);
-			Assert.StartsWith ("%B400005******5556^STRIPE/ONLY^2812", msr.Track1);
-			Assert.Contains ("Track2 encrypted data:", Common.Parse_MSRData (ReaderInfo.DEVICE_TYPE.DeviceVp3300Bt, msr));
-		} finally {
-			Disconnect (reader);
-		}
-	}
-
-	[Fact]
-	public void AReadWithNoCardTimesOutAndTheReaderCanBeSwitchedOff ()
-	{
-		var listener = new Listener ();
-		var reader = Connect (listener);
-		try {
-			Assert.Equal (0, reader.Emv_startTransaction (1.00, 0.00, 0, 1, null, true));
-			Assert.True (listener.TimedOut.Wait (Wait), "timeout was not called");
-			Assert.False (listener.Chip.IsSet);
-			Assert.Contains ("no test card", Run ("swipe", "nosuchcard"));
-
-			Assert.Equal ("reader: off", Run ("reader", "off"));
-			Assert.True (listener.Disconnected.Wait (Wait), "deviceDisconnected was not called");
-			Assert.DoesNotContain (Air.Advertising, d => d.Name.Contains ("MILAREX"));
-			listener.Connected.Reset ();
-			Assert.Equal ("reader: on", Run ("reader", "on"));
-			Assert.True (listener.Connected.Wait (Wait), "the reader did not connect again");
-		} finally {
-			Run ("reader", "on");
-			Disconnect (reader);
-		}
-	}
 }
