@@ -1,10 +1,15 @@
-// Stand-in for Android namespaces that the app's files import (`using`) without using any type from them:
-// each holds one internal placeholder type so that the namespace exists.
-
-namespace Android.App.Job { internal static class AppNamespacePlaceholder { } }
-namespace Android.Graphics { internal static class AppNamespacePlaceholder { } }
-namespace Android.Support.V4.Widget { internal static class AppNamespacePlaceholder { } }
-namespace Android.Support.V7.Widget { internal static class AppNamespacePlaceholder { } }
-namespace Android.Text.Method { internal static class AppNamespacePlaceholder { } }
-namespace Android.Views.Accessibility { internal static class AppNamespacePlaceholder { } }
-namespace Android.Views.InputMethodServices { internal static class AppNamespacePlaceholder { } }
+// Stand-in for Mono.Android namespaces that the binding's and the app's files import (`using`) but take nothing from:
+// a namespace exists only through a type, so each holds one internal placeholder type.
+namespace Java.Nio { static class NamespacePlaceholder { } }
+namespace Android.Util { static class NamespacePlaceholder { } }
+namespace Android.Graphics.Drawables { static class NamespacePlaceholder { } }
+namespace Android.Database { static class NamespacePlaceholder { } }
+namespace Android.Locations { static class NamespacePlaceholder { } }
+namespace Android.Preferences { static class NamespacePlaceholder { } }
+namespace Android.App.Job { static class NamespacePlaceholder { } }
+namespace Android.Graphics { static class NamespacePlaceholder { } }
+namespace Android.Support.V4.Widget { static class NamespacePlaceholder { } }
+namespace Android.Support.V7.Widget { static class NamespacePlaceholder { } }
+namespace Android.Text.Method { static class NamespacePlaceholder { } }
+namespace Android.Views.Accessibility { static class NamespacePlaceholder { } }
+namespace Android.Views.InputMethodServices { static class NamespacePlaceholder { } }

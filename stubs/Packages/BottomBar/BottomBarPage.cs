@@ -7,9 +7,7 @@ namespace BottomBar.XamarinForms
 	{
 		public enum BarThemeTypes
 		{
-			Light,
-			DarkWithAlpha,
-			DarkWithoutAlpha
+			Light
 		}
 
 		public bool FixedMode { get; set; }
