@@ -166,8 +166,6 @@ namespace MivotoSdk
 				Air.Withdraw (advert);
 		}
 
-		public static bool IsOn { get { lock (gate) return on; } }
-
 		public static string PowerOff ()
 		{
 			lock (gate) {

@@ -30,8 +30,5 @@ namespace MivotoSdk
 				registered = true;
 			}
 		}
-
-		/// <summary>The name the reader advertises over Bluetooth LE.</summary>
-		public static string ReaderName => Reader.DeviceName;
 	}
 }

@@ -16,8 +16,6 @@ namespace Xamarin.Forms
 		[Obsolete ("Context is obsolete as of version 2.5. Please use a local context instead.")]
 		public static global::Android.Content.Context Context { get; private set; }
 
-		public static bool IsInitialized => initialized;
-
 		public static void Init (global::Android.Content.Context activity, global::Android.OS.Bundle bundle)
 		{
 #pragma warning disable CS0618
