@@ -40,7 +40,7 @@ namespace Tests
 		public string Run (string command)
 		{
 			var printed = Host.Run (command);
-			Assert.DoesNotContain ("error:", printed);
+			Assert.False (printed.Contains ("error:"), command + " printed an error:\n" + printed);
 			return printed;
 		}
 

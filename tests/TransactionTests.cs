@@ -1,6 +1,5 @@
 // Jobs 4-6 (issue 6): hand-keyed, swipe and EMV chip sales from the PROCESS tab, through the app's start and
 // screen (AppSession), posted to the gateway stand-in; each test checks what the user sees and the gateway's record.
-// The gateway's own rules on their own are in GatewayTests; here they are reached only through the app.
 using System;
 using System.Collections.Generic;
 using System.Linq;
