@@ -180,7 +180,7 @@ namespace quavovo
                     fs2.Spans.Add(new Span { Text = firmwareVersionString, FontAttributes = FontAttributes.Bold, FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label)) });
 
 
-                    Task.Factory.StartNew(() =>
+                    Device.BeginInvokeOnMainThread(() =>
                     {
                         readerType.FormattedText = fs;
                         serialNumber.FormattedText = fs1;
