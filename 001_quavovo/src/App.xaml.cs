@@ -165,6 +165,7 @@ namespace quavovo
             else
             {
                 incomingUri = url.Query;
+                MainPage = new MainPage();
             }
  		}
 
@@ -174,10 +175,7 @@ namespace quavovo
 
 
 
-            if (url == null)
-            {
-                MainPage = new MainPage();
-            }
+            MainPage = new MainPage();
         }
 
 
