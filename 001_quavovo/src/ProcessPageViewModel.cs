@@ -43,6 +43,7 @@ namespace quavovo
                 if (test != value)
                 {
                     test = value;
+                    OnPropertyChanged("Test");
                 }
             }
         }
