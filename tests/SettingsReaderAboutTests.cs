@@ -66,6 +66,14 @@ namespace Tests
 		[Fact]
 		public void SettingsAreSavedAndComeBackAfterARestart ()
 		{
+			// A first save with the account and merchant entries never typed.
+			s.Start ();
+			Assert.Contains ("alert: Settings Saved / Settings saved successfully", s.Do ("tab SETTINGS", "tap headingColorBtn", "tap Green", "tap Save"));
+			s.Start ();
+			var untyped = s.Run ("tab SETTINGS");
+			Assert.DoesNotContain ("alert:", untyped);
+			Shows (untyped, "  button headingColorBtn: (colour #FF008000)");
+
 			s.Start ();
 			var rejected = s.Do ("tab SETTINGS", "type accountId 10000000001", "tap Save");
 			Assert.Contains ("alert: Settings not saved! / Account ID must begin with a 100 or 999, and be 12 digits", rejected);
@@ -198,7 +206,8 @@ namespace Tests
 			Shows (s.Run ("tab ABOUT"), "  image merchantImage: " + stored);
 
 			s.Do ("tab SETTINGS", "tap Delete Image");
-			Shows (Screen (), "  image image: quavovo_icon_2018.png");
+			Shows (Screen (), "  image image: quavovo_icon_2018.png", "  image merchantImage: quavovo_icon_2018.png");
+			Assert.False (File.Exists (stored));
 			s.Start ();
 			Shows (s.Run ("tab ABOUT"), "  image merchantImage: quavovo_icon_2018.png");
 		}

@@ -193,6 +193,7 @@ namespace quavovo
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                DisplayAlert("Settings not loaded!", "Some saved settings could not be loaded. Please review the settings before saving.", "OK");
             }
 
             if (Application.Current.Properties.ContainsKey("merchantImage"))
@@ -264,11 +265,11 @@ namespace quavovo
             {
                 Matcher matcher = null;
                 Pattern pattern = Pattern.Compile("^(100|999)[0-9]{9}$"); // compiles regex
-                matcher = pattern.Matcher(accountId.Text); // searching for matches
+                matcher = pattern.Matcher(accountId.Text ?? ""); // searching for matches
 
-                if (accountId.Text == "" || (matcher != null && matcher.Find()))
+                if (string.IsNullOrEmpty(accountId.Text) || (matcher != null && matcher.Find()))
                 {
-                    Application.Current.Properties["accountId"] = accountId.Text;
+                    Application.Current.Properties["accountId"] = accountId.Text ?? "";
                 }
                 else
                 {
@@ -276,9 +277,9 @@ namespace quavovo
                     return;
                 }
 
-                if (secretKey.Text == "" || secretKey.Text.Length == 32)
+                if (string.IsNullOrEmpty(secretKey.Text) || secretKey.Text.Length == 32)
                 {
-                    Application.Current.Properties["secretKey"] = secretKey.Text;
+                    Application.Current.Properties["secretKey"] = secretKey.Text ?? "";
                 }
                 else
                 {
@@ -288,7 +289,7 @@ namespace quavovo
 
                 // RECEIPT PAGE
 
-                if (enableReceipt.IsToggled && merchantDBA.Text == "")
+                if (enableReceipt.IsToggled && string.IsNullOrEmpty(merchantDBA.Text))
                 {
                     await DisplayAlert("Settings not saved!", "You must enter a value for the Merchant Name", "OK");
                     return;
@@ -300,7 +301,7 @@ namespace quavovo
                     return;
                 }
 
-                if (enableReceipt.IsToggled && emailMerchant.IsToggled && merchantEmail.Text == "")
+                if (enableReceipt.IsToggled && emailMerchant.IsToggled && string.IsNullOrEmpty(merchantEmail.Text))
                 {
                     await DisplayAlert("Settings not saved!", "You must have a valid email address to send a merchant copy of the email receipt to", "OK");
                     return;
@@ -321,9 +322,9 @@ namespace quavovo
                 Application.Current.Properties["sensitiveAPIParams"] = sensitiveAPIParams.IsToggled;
                 Application.Current.Properties["deviceType"] = deviceType.SelectedIndex;
                 Application.Current.Properties["appDisplayName"] = appDisplayName.Text;
-                Application.Current.Properties["merchantDBA"] = merchantDBA.Text;
-                Application.Current.Properties["merchantEmail"] = merchantEmail.Text;
-                Application.Current.Properties["merchantAddress"] = merchantAddress.Text;
+                Application.Current.Properties["merchantDBA"] = merchantDBA.Text ?? "";
+                Application.Current.Properties["merchantEmail"] = merchantEmail.Text ?? "";
+                Application.Current.Properties["merchantAddress"] = merchantAddress.Text ?? "";
                 Application.Current.Properties["enableReceipt"] = enableReceipt.IsToggled;
                 Application.Current.Properties["signatureLine"] = signatureLine.IsToggled;
                 Application.Current.Properties["emailMerchant"] = emailMerchant.IsToggled;
@@ -491,7 +492,10 @@ namespace quavovo
 
             await Application.Current.SavePropertiesAsync();
 
+            System.IO.File.Delete(PCLStorageHelper.GetWorkingDirectoryPath() + "/merchantImage.jpg");
+
             image.Source = ImageSource.FromFile("quavovo_icon_2018.png");
+            merchantImage.Source = ImageSource.FromFile("quavovo_icon_2018.png");
         }
 
         public void DeviceConnected()
