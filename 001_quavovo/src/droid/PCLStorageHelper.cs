@@ -20,7 +20,7 @@ namespace quavovo.droid
         public async static Task<string> CreateImage(byte[] image,string imageName)
         {
                 IFolder folder = GetWorkingDirectory();
-                IFile file = await folder.CreateFileAsync("merchantImage.jpg", CreationCollisionOption.ReplaceExisting);
+                IFile file = await folder.CreateFileAsync(imageName, CreationCollisionOption.ReplaceExisting);
 
                 using (var stream = await file.OpenAsync(PCLStorage.FileAccess.ReadAndWrite))
                 {
