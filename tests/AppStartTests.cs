@@ -1,4 +1,4 @@
-// Job 1 (start): the app started as the host starts it (MainActivity through the Android host stand-in)
+// The app's start: the app started as the host starts it (MainActivity through the Android host stand-in)
 // shows its four tabs, and the PROCESS page lists the amount field and the Process button.
 using System;
 using Xunit;

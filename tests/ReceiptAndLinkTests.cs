@@ -1,4 +1,4 @@
-// Jobs 7 (e-mailed receipt, with the signature page) and 9 (quavovo:// links), each from the app's start
+// The e-mailed receipt (with the signature page) and quavovo:// links, each from the app's start
 // through the Android host, with the gateway and mail stand-ins; what the user sees, the gateway's record
 // and the stored e-mail are checked.
 using System;

@@ -1,4 +1,4 @@
-// Jobs 2 (settings), 3 (reader connection, status bars, start-up) and 8 (About), each from the app's start
+// Settings, the reader's connection (status bars, start-up) and About, each from the app's start
 // through the Android host and its screen commands, with the VP3300 stand-in; what the user sees is checked.
 using System;
 using System.IO;

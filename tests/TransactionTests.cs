@@ -1,4 +1,4 @@
-// Jobs 4-6 (issue 6): hand-keyed, swipe and EMV chip sales from the PROCESS tab, through the app's start and
+// Hand-keyed, swipe and EMV chip sales from the PROCESS tab, through the app's start and
 // screen (AppSession), posted to the gateway stand-in; each test checks what the user sees and the gateway's record.
 using System;
 using System.Collections.Generic;
