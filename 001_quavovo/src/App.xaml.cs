@@ -212,13 +212,11 @@ namespace quavovo
 
             var client = new HttpClient();
 
-            HMACSHA512 tpsHash = new HMACSHA512();
-
             SHA512CryptoServiceProvider mySHA512 = new SHA512CryptoServiceProvider();
-            byte[] aliceValue =
+            byte[] sealInput =
     System.Text.Encoding.UTF8.GetBytes(secretKey + accountId + transType + amount + urlPath["name"] + urlPath["ccNumber"]);
 
-            byte[] hash = mySHA512.ComputeHash(aliceValue);
+            byte[] hash = mySHA512.ComputeHash(sealInput);
 
             // Convert byte array to a string   
             string tps = System.BitConverter.ToString(hash).Replace("-", string.Empty);

@@ -220,16 +220,15 @@ namespace quavovo
 
 			HttpClient http = new HttpClient();
 
-			HMACSHA512 auth = new HMACSHA512();
 			SHA512CryptoServiceProvider tps = new SHA512CryptoServiceProvider();
 
 			byte[] authBytes = Encoding.UTF8.GetBytes(secretKey + accountId + transactionType + transAmount + masterID.Text + transactionMode);
 			byte[] tpsHash = tps.ComputeHash(authBytes);
-			string tpsHash2 = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
+			string tamperProofSeal = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
 			var formContent = new FormUrlEncodedContent(new[]
 			{
 				new KeyValuePair<string,string>("MERCHANT", accountId),
-				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tpsHash2),
+				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tamperProofSeal),
 				new KeyValuePair<string,string>("TPS_HASH_TYPE","SHA512"),
 				new KeyValuePair<string,string>("MODE", transactionMode),
 				new KeyValuePair<string,string>("PAYMENT_TYPE", paymentTypeParam),
@@ -275,17 +274,17 @@ namespace quavovo
 
             HttpResponseMessage httpResponse= await http.PostAsync(url,formContent);
             string httpString = await httpResponse.Content.ReadAsStringAsync();
-            string blah = httpString;
+            string responseText = httpString;
 
             try{
-				blah = WebUtility.UrlDecode(blah);
+				responseText = WebUtility.UrlDecode(responseText);
 
             }
             catch(Exception){
             }
 
-            Console.WriteLine(blah);
-            var queryResult = ParseQueryString(blah);
+            Console.WriteLine(responseText);
+            var queryResult = ParseQueryString(responseText);
             
 
             if(queryResult["EMAIL"] != null){
@@ -296,7 +295,7 @@ namespace quavovo
 
 			if (qs["my_app"] != null && qs["my_app"] != "")
 			{
-				App.returnUri = WebUtility.UrlDecode(qs["my_app"] + "?" + QueryStringToLower(blah));
+				App.returnUri = WebUtility.UrlDecode(qs["my_app"] + "?" + QueryStringToLower(responseText));
 			}else{
 				App.returnUri = "";
 			}
@@ -308,9 +307,9 @@ namespace quavovo
                 if (queryResult["STATUS"] == "1" && queryResult["MESSAGE"] != "DUPLICATE" && Application.Current.Properties.ContainsKey("enableReceipt") && Application.Current.Properties["enableReceipt"].ToString() == "True")
                 {
 					if (!Application.Current.Properties.ContainsKey("signatureLine") || Application.Current.Properties["signatureLine"].ToString() == "False"){
-					SignaturePageHelper tempSave = new SignaturePageHelper(queryResult);
+					SignaturePageHelper receiptHelper = new SignaturePageHelper(queryResult);
 					var name = queryResult["NAME"] != null && queryResult["NAME"] != "" ? WebUtility.UrlDecode(queryResult["NAME"]) : WebUtility.UrlDecode(queryResult["NAME1"]) + " " + WebUtility.UrlDecode(queryResult["NAME2"]);
-					var result = await tempSave.SaveReceiptNew(null, null, null, name);
+					var result = await receiptHelper.SaveReceiptNew(null, null, null, name);
 					if (result != "Receipt has been sent successfully.")
 					{
 						await DisplayAlert("Error", "The transaction has processed, however there was an error when attempting to send the receipt. Reason: " + result, "OK");
@@ -426,18 +425,17 @@ namespace quavovo
 
 			HttpClient http = new HttpClient();
 
-			HMACSHA512 auth = new HMACSHA512();
 			SHA512CryptoServiceProvider tps = new SHA512CryptoServiceProvider();
 
 			byte[] authBytes = Encoding.UTF8.GetBytes(secretKey + accountId + transactionType + swipeAmount + masterID.Text + transactionMode);
 			byte[] tpsHash = tps.ComputeHash(authBytes);
-			string tpsHash2 = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
+			string tamperProofSeal = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
 			string fallback = isFallback ? "1" : "0";
 
 			var formContent = new FormUrlEncodedContent(new[]
 			{
 				new KeyValuePair<string,string>("MERCHANT", accountId),
-				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tpsHash2),
+				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tamperProofSeal),
 				new KeyValuePair<string,string>("TPS_HASH_TYPE","SHA512"),
 				new KeyValuePair<string,string>("MODE", transactionMode),
 				new KeyValuePair<string,string>("TRANSACTION_TYPE", transactionType),
@@ -468,12 +466,11 @@ namespace quavovo
             });
 			string test = await formContent.ReadAsStringAsync();
 			Console.WriteLine(test);
-            string blah = await formContent.ReadAsStringAsync();
-            string blah2 = WebUtility.UrlDecode(await formContent.ReadAsStringAsync());
-			Console.WriteLine("test5" + blah2);
-			Console.WriteLine("test6" + blah2);
-			blah2 = Regex.Replace(blah2, @"\s+", string.Empty);
-			Console.WriteLine("test6 new" + blah2);
+            string formText = WebUtility.UrlDecode(await formContent.ReadAsStringAsync());
+			Console.WriteLine("test5" + formText);
+			Console.WriteLine("test6" + formText);
+			formText = Regex.Replace(formText, @"\s+", string.Empty);
+			Console.WriteLine("test6 new" + formText);
 
 
             var url = "";
@@ -485,8 +482,8 @@ namespace quavovo
 			}
 
 
-			WebClient x = new WebClient();
-			string result = x.UploadString(url, blah2);
+			WebClient webClient = new WebClient();
+			string result = webClient.UploadString(url, formText);
 			Console.WriteLine(result);
 			Console.WriteLine("RESULT:" + result);
 
@@ -535,9 +532,9 @@ namespace quavovo
 			if (queryResult["STATUS"] == "1" && queryResult["MESSAGE"] != "DUPLICATE" && Application.Current.Properties.ContainsKey("enableReceipt") && Application.Current.Properties["enableReceipt"].ToString() == "True")
 			{
 				if (!Application.Current.Properties.ContainsKey("signatureLine") || Application.Current.Properties["signatureLine"].ToString() == "False"){
-					SignaturePageHelper tempSave = new SignaturePageHelper(queryResult);
+					SignaturePageHelper receiptHelper = new SignaturePageHelper(queryResult);
                     var name = queryResult["NAME1"] != null && queryResult["NAME1"] != "" ? WebUtility.UrlDecode(queryResult["NAME1"]) + " " + WebUtility.UrlDecode(queryResult["NAME2"]) : WebUtility.UrlDecode(queryResult["NAME"]);
-					var result2 = await tempSave.SaveReceiptNew(null, null, null, name);
+					var result2 = await receiptHelper.SaveReceiptNew(null, null, null, name);
 					if (result2 != "Receipt has been sent successfully.")
 					{
 						await DisplayAlert("Error", "The transaction has processed, however there was an error when attempting to send the receipt. Reason: " + result2, "OK");
@@ -665,18 +662,17 @@ namespace quavovo
 
 			HttpClient http = new HttpClient();
 
-			HMACSHA512 auth = new HMACSHA512();
 			SHA512CryptoServiceProvider tps = new SHA512CryptoServiceProvider();
 
 			byte[] authBytes = Encoding.UTF8.GetBytes(secretKey + accountId + transactionType + emvAmount + masterID.Text + transactionMode);
 
 			Console.WriteLine(accountId + transactionType + emvAmount + masterID.Text + transactionMode);
 			byte[] tpsHash = tps.ComputeHash(authBytes);
-			string tpsHash2 = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
+			string tamperProofSeal = BitConverter.ToString(tpsHash).Replace("-", string.Empty);
 			var formContent = new FormUrlEncodedContent(new[]
 			{
 				new KeyValuePair<string,string>("MERCHANT", accountId),
-				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tpsHash2),
+				new KeyValuePair<string,string>("TAMPER_PROOF_SEAL", tamperProofSeal),
 				new KeyValuePair<string,string>("TPS_HASH_TYPE","SHA512"),
 				new KeyValuePair<string,string>("MODE", transactionMode),
 				new KeyValuePair<string,string>("TRANSACTION_TYPE", transactionType),
@@ -800,9 +796,9 @@ namespace quavovo
 			if (queryResult["STATUS"] == "1" && queryResult["MESSAGE"] != "DUPLICATE" && Application.Current.Properties.ContainsKey("enableReceipt") && Application.Current.Properties["enableReceipt"].ToString() == "True")
 			{
 				if (!Application.Current.Properties.ContainsKey("signatureLine") || Application.Current.Properties["signatureLine"].ToString() == "False"){
-				SignaturePageHelper tempSave = new SignaturePageHelper(queryResult);
+				SignaturePageHelper receiptHelper = new SignaturePageHelper(queryResult);
 					var name = queryResult["NAME1"] != null && queryResult["NAME1"] != "" ? WebUtility.UrlDecode(queryResult["NAME1"]) + " " + WebUtility.UrlDecode(queryResult["NAME2"]) : WebUtility.UrlDecode(queryResult["NAME"]);
-				var result2 = await tempSave.SaveReceiptNew(null, null, null, name);
+				var result2 = await receiptHelper.SaveReceiptNew(null, null, null, name);
 
 				if (result2 != "Receipt has been sent successfully.")
 				{

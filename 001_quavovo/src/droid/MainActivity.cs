@@ -712,7 +712,7 @@ namespace quavovo.droid
                     // present or parsing fails.
                     if (data.MsrCardData.Track1 != null)
                     {
-                        string trd1 = "", trd2 = "", ksn = "", res = "";
+                        string encTrack1 = "", encTrack2 = "", ksn = "", res = "";
                         try
                         {
                             // Parse_MSRData returns labelled text. The fields below are cut from
@@ -732,13 +732,13 @@ namespace quavovo.droid
                             {
 
                                 List<string> str = new List<string>(res.Split(new String[] { "Track2 encrypted data:" }, StringSplitOptions.RemoveEmptyEntries));
-                                trd2 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
+                                encTrack2 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
 
                             }
                             if (res.Contains("Track1 encrypted data"))
                             {
                                 List<string> str = new List<string>(res.Split(new String[] { "Track1 encrypted data:" }, StringSplitOptions.RemoveEmptyEntries));
-                                trd1 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
+                                encTrack1 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
 
                             }
 
@@ -746,7 +746,7 @@ namespace quavovo.droid
                             // The final true marks that this swipe came through the EMV callback;
                             // SwipeMSRData passes false. Lengths come from the SDK's track length
                             // fields, and the amount is taken from editText.
-                            ProcessPage.SwipeAsync(trd1, data.MsrCardData.Track1Length.ToString(), trd2, data.MsrCardData.Track2Length.ToString(), ksn, res, editText.Text, true);
+                            ProcessPage.SwipeAsync(encTrack1, data.MsrCardData.Track1Length.ToString(), encTrack2, data.MsrCardData.Track2Length.ToString(), ksn, res, editText.Text, true);
                             return;
 
                         }
@@ -812,15 +812,15 @@ namespace quavovo.droid
                         displayValue = displayValue.Substring(9, displayValue.Length - 9);
                         // Length byte count is half the hex character count. Example: "9F0206" is
                         // 6 characters, giving 3 bytes, written with X2 as "03".
-                        int y = displayValue.Length / 2;
+                        int byteCount = displayValue.Length / 2;
 
-                        string asddd = y.ToString("X2");
+                        string lengthHex = byteCount.ToString("X2");
                         Console.WriteLine(key);
-                        Console.WriteLine(asddd.ToString());
+                        Console.WriteLine(lengthHex);
                         Console.WriteLine(displayValue);
                         // Appends tag, length and value with no separators; for example, tag
                         // "5F2A" with value "0840" adds "5F2A020840".
-                        s += EMVTag + (asddd.ToString()) + displayValue;
+                        s += EMVTag + lengthHex + displayValue;
                     }
                 }
 
@@ -841,13 +841,13 @@ namespace quavovo.droid
                         displayValue = displayValue.Replace("ACED0005757200025B42ACF317F8060854E0020000787", "");
 
                         displayValue = displayValue.Substring(9, displayValue.Length - 9);
-                        int y = displayValue.Length / 2;
+                        int byteCount = displayValue.Length / 2;
 
-                        string asddd = y.ToString("X2");
+                        string lengthHex = byteCount.ToString("X2");
                         Console.WriteLine(key);
-                        Console.WriteLine(asddd.ToString());
+                        Console.WriteLine(lengthHex);
                         Console.WriteLine(displayValue);
-                        s += key + (asddd.ToString()) + displayValue;
+                        s += key + lengthHex + displayValue;
                     }
                 }
                 if (data.MaskedTags != null)
@@ -855,20 +855,20 @@ namespace quavovo.droid
                     Console.WriteLine("MASKED TAGS");
                     foreach (String key in data.MaskedTags.Keys)
                     {
-                        string key2 = "";
+                        string tagKey = "";
                         // Masked tag 5A is written under key DFEF5B and masked 57 under DFEF5D;
                         // all other masked tags keep their keys.
                         if (key == "5A")
                         {
-                            key2 = "DFEF5B";
+                            tagKey = "DFEF5B";
                         }
                         else if (key == "57")
                         {
-                            key2 = "DFEF5D";
+                            tagKey = "DFEF5D";
                         }
                         else
                         {
-                            key2 = key;
+                            tagKey = key;
                         }
                         // Trimming and length are the same as for the other tag groups.
                         byte[] b = getObjectBytes((Java.Lang.Object)data.MaskedTags[key]);
@@ -878,13 +878,13 @@ namespace quavovo.droid
                         displayValue = displayValue.Replace("ACED0005757200025B42ACF317F8060854E0020000787", "");
 
                         displayValue = displayValue.Substring(9, displayValue.Length - 9);
-                        int y = displayValue.Length / 2;
+                        int byteCount = displayValue.Length / 2;
 
-                        string asddd = y.ToString("X2");
+                        string lengthHex = byteCount.ToString("X2");
                         Console.WriteLine(key);
-                        Console.WriteLine(asddd.ToString());
+                        Console.WriteLine(lengthHex);
                         Console.WriteLine(displayValue);
-                        s += key2 + (asddd.ToString()) + displayValue;
+                        s += tagKey + lengthHex + displayValue;
                     }
                 }
 
@@ -1028,7 +1028,7 @@ namespace quavovo.droid
             alert.SetTitle("Swipe");
             alert.SetMessage("Reading swipe data...");
         
-            string trd1 = "", trd2 = "", ksn = "", t1len ="", t2len = "";
+            string encTrack1 = "", encTrack2 = "", ksn = "", t1len ="", t2len = "";
             try
             {
                 // Cuts KSN and the encrypted tracks from the parsed text using the same labels as
@@ -1043,13 +1043,13 @@ namespace quavovo.droid
                 {
 
                     List<string> str = new List<string>(res.Split(new String[] { "Track2 encrypted data:" }, StringSplitOptions.RemoveEmptyEntries));
-                    trd2 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
+                    encTrack2 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
 
                 }
                 if (res.Contains("Track1 encrypted data"))
                 {
                     List<string> str = new List<string>(res.Split(new String[] { "Track1 encrypted data:" }, StringSplitOptions.RemoveEmptyEntries));
-                    trd1 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
+                    encTrack1 = str[1].Split(new String[] { Environment.NewLine }, StringSplitOptions.None)[1].Replace(" ", "");
 
                 }
 
@@ -1061,7 +1061,7 @@ namespace quavovo.droid
                 
                 // false marks this as a plain swipe event. The amount comes from editText, which
                 // OKSwipeAction left holding the entered value.
-                ProcessPage.SwipeAsync(trd1, t1len, trd2, t2len, ksn, res, editText.Text, false);
+                ProcessPage.SwipeAsync(encTrack1, t1len, encTrack2, t2len, ksn, res, editText.Text, false);
 
 
             }
