@@ -108,7 +108,7 @@ namespace quavovo
             }
 
             // See if reader status should be visible
-            if (!App.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(App.Current.Properties["deviceType"]) == 0)
+            if (!App.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(App.Current.Properties["deviceType"]) == (int)BPDeviceManager.DeviceType.NONE)
             {
                 readerStatusLabel.IsVisible = false;
                 readerStatusGrid.IsVisible = false;

@@ -67,7 +67,7 @@ namespace quavovo
             }
 
             // Check if the device type has been chosen - if not hide connect/disconnect button
-            if (!Application.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(Application.Current.Properties["deviceType"]) == 0) 
+            if (!Application.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(Application.Current.Properties["deviceType"]) == (int)BPDeviceManager.DeviceType.NONE) 
             {
                 this.DeviceDisconnected();
                 readerStatusLabel.IsVisible = false;

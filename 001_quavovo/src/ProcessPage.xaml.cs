@@ -1118,7 +1118,7 @@ namespace quavovo
 					this.merchantImage.Source = "quavovo_icon_2018.png";
 				}
 
-                if (!Application.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(Application.Current.Properties["deviceType"]) == 0)
+                if (!Application.Current.Properties.ContainsKey("deviceType") || Convert.ToInt32(Application.Current.Properties["deviceType"]) == (int)BPDeviceManager.DeviceType.NONE)
                 {
                     this.readerStatusLabel.IsVisible = false;
                     this.readerStatusGrid.IsVisible = false;
@@ -1584,7 +1584,7 @@ namespace quavovo
 
 		async void ConnectDisconnectClicked(object sender, EventArgs e)
 		{
-			if (!Application.Current.Properties.ContainsKey("deviceType") || Application.Current.Properties["deviceType"] == null || Convert.ToInt32(Application.Current.Properties["deviceType"]) == 0)
+			if (!Application.Current.Properties.ContainsKey("deviceType") || Application.Current.Properties["deviceType"] == null || Convert.ToInt32(Application.Current.Properties["deviceType"]) == (int)BPDeviceManager.DeviceType.NONE)
 			{
 				DisplayAlert("Error", "Please specify a device type in the Settings page", null, "OK");
 			}

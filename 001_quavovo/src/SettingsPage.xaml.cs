@@ -307,7 +307,7 @@ namespace quavovo
                     return;
                 }
 
-                if (MainActivity.MilaRex.Device_isConnected() && (deviceType.SelectedIndex == 0))
+                if (MainActivity.MilaRex.Device_isConnected() && (deviceType.SelectedIndex == (int)BPDeviceManager.DeviceType.NONE))
                 {
                     try
                     {
