@@ -1154,7 +1154,7 @@ namespace quavovo
                 }
 
                 if (Application.Current.Properties.ContainsKey("displayHighlightColor")){
-					((TabbedPage)App.bottomBarPage).BarBackgroundColor = Color.FromHex(Application.Current.Properties["displayHighlightColor"].ToString());
+					App.bottomBarPage.BarBackgroundColor = Color.FromHex(Application.Current.Properties["displayHighlightColor"].ToString());
                 }else{
                     Application.Current.Properties["displayHighlightColor"] = "#FFE58144";
                 }

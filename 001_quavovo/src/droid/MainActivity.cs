@@ -220,7 +220,7 @@ namespace quavovo.droid
                     // The Bluetooth adapter is fetched through BluetoothManager and kept for
                     // StartScan and StopDeviceConnect.
                     BluetoothManager btManager = (BluetoothManager)GetSystemService(BluetoothService);
-                    mBluetoothAdapter = (BluetoothAdapter)btManager.Adapter;
+                    mBluetoothAdapter = btManager.Adapter;
                     
                     
                     //CHECK EXISTING CONNECTION
