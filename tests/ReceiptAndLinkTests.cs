@@ -206,6 +206,11 @@ namespace Tests
 			Assert.Contains ("  entry accountId: " + AppSession.Account, settings);
 			Assert.Contains (settings, l => l.StartsWith ("  picker transMode: TEST  {"));
 			Assert.Contains (settings, l => l.StartsWith ("  picker transType: SALE  {"));
+
+			// A link that saves settings without a secret key keeps the stored one.
+			s.Start ("quavovo://pay?save_settings=1&account_id=" + AppSession.Account);
+			s.Start ();
+			Assert.Contains ("  entry secretKey: " + AppSession.SecretKey, s.Run ("tab SETTINGS").Split ('\n'));
 		}
 	}
 }

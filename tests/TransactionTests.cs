@@ -63,8 +63,18 @@ namespace Tests
 			using var s = new AppSession ();
 			s.Start ();
 			s.SaveAccount ();
-			var shown = s.Do (HandKeyedCard ("12.34", "4111111111111111"));
+			s.Do ("tab PROCESS", "type cvv2 123", "type company Acme");
+			var log = new System.IO.StringWriter ();
+			var console = Console.Out;
+			Console.SetOut (log);
+			string shown;
+			try {
+				shown = s.Do (HandKeyedCard ("12.34", "4111111111111111"));
+			} finally {
+				Console.SetOut (console);
+			}
 			Assert.Contains ("alert: Transaction Result / APPROVED", shown);
+			Assert.DoesNotContain ("4111111111111111", log.ToString ());  // the card is not written to the app's log
 
 			var r = OnlyPost (s);
 			Assert.Equal ("CREDIT", r.Fields ["PAYMENT_TYPE"]);
@@ -78,6 +88,8 @@ namespace Tests
 			var after = s.Do ("tap OK");
 			Assert.Contains ("entry amount: (0.00)", after);
 			Assert.Contains ("entry ccNumber: (Card Number)", after);
+			Assert.Contains ("entry cvv2: (CVV2)", after);
+			Assert.Contains ("entry company: (Company)", after);
 		}
 
 		[Fact]
@@ -90,6 +102,12 @@ namespace Tests
 			Assert.Contains ("alert: Transaction Result / CARD NUMBER INVALID", shown);
 			Assert.Equal ("0", OnlyPost (s).Answer ["STATUS"]);
 			Assert.Contains ("entry ccNumber: 4111111111111112", s.Do ("tap OK", "show"));  // nothing cleared
+
+			// The gateway out of reach: an error alert, no crash, and the form stays for another try.
+			s.Gateway.Stop ();
+			shown = s.Do ("tap Process", "tap Hand-Keyed", "wait could not be sent");
+			Assert.Contains ("alert: Error / The transaction could not be sent to the gateway.", shown);
+			Assert.Contains ("entry ccNumber: 4111111111111112", s.Do ("tap OK", "show"));
 		}
 
 		[Fact]
@@ -132,6 +150,12 @@ namespace Tests
 			Assert.NotEmpty (r.Fields ["TRACK2_ENC"]);
 			Assert.Equal ("VISA", r.Answer ["CARD_TYPE"]);
 			Assert.Equal ("JOHN", r.Answer ["NAME1"]);
+
+			s.Do ("tap OK");
+			s.Gateway.Stop ();
+			CardSale (s, "Swipe", "5.67", "SWIPE CARD");
+			shown = s.Do ("swipe visa", "wait could not be sent");
+			Assert.Contains ("alert: Error / The transaction could not be sent to the gateway.", shown);
 		}
 
 		[Fact]
@@ -150,6 +174,14 @@ namespace Tests
 			Assert.Equal ("000000001234", TlvValue (r.Fields ["EMV_DATA"], "9F02"));
 			Assert.Equal ("A0000000031010", TlvValue (r.Fields ["EMV_DATA"], "9F06"));
 			Assert.Equal ("1", r.Answer ["STATUS"]);
+
+			s.Do ("tap OK");
+			s.Gateway.Stop ();
+			CardSale (s, "EMV Contact", "5.67", "INSERT CARD");
+			shown = s.Do ("insert visa", "wait could not be sent");
+			Assert.Contains ("alert: Error / The transaction could not be sent to the gateway.", shown);
+			s.Run ("tap OK");
+			Assert.DoesNotContain ("dialog:", s.Run ("show"));  // the reader's dialogs are closed
 		}
 
 		[Fact]

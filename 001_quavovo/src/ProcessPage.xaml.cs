@@ -259,8 +259,6 @@ namespace quavovo
                 new KeyValuePair<string,string>("RESPONSETYPE", "DIRECT"),
 				new KeyValuePair<string,string>("USER_AGENT", "QuavoVo Mobile App/" + appVersion)
 			});
-			string test = await formContent.ReadAsStringAsync();
-			Console.WriteLine(test);
 
 
 			string url = "";
@@ -272,8 +270,16 @@ namespace quavovo
 			}
 
 
-            HttpResponseMessage httpResponse= await http.PostAsync(url,formContent);
-            string httpString = await httpResponse.Content.ReadAsStringAsync();
+            HttpResponseMessage httpResponse;
+            string httpString;
+            try{
+                httpResponse = await http.PostAsync(url,formContent);
+                httpString = await httpResponse.Content.ReadAsStringAsync();
+            }catch(Exception e){
+                await Task.Run(() => MainActivity.closeAllDialogs());
+                await DisplayAlert("Error", "The transaction could not be sent to the gateway. Reason: " + e.Message, "OK");
+                return;
+            }
             string responseText = httpString;
 
             try{
@@ -483,7 +489,14 @@ namespace quavovo
 
 
 			WebClient webClient = new WebClient();
-			string result = webClient.UploadString(url, formText);
+			string result;
+			try{
+				result = webClient.UploadString(url, formText);
+			}catch(Exception e){
+				await Task.Run(() => MainActivity.closeAllDialogs());
+				await DisplayAlert("Error", "The transaction could not be sent to the gateway. Reason: " + e.Message, "OK");
+				return;
+			}
 			Console.WriteLine(result);
 			Console.WriteLine("RESULT:" + result);
 
@@ -713,8 +726,16 @@ namespace quavovo
 				url = GatewayAddress.Of("https://secure.quavovo.com/interfaces/bp10emu");
 			}
 
-			HttpResponseMessage httpResponse = await http.PostAsync(url, formContent);
-			string httpString = await httpResponse.Content.ReadAsStringAsync();
+			HttpResponseMessage httpResponse;
+			string httpString;
+			try{
+				httpResponse = await http.PostAsync(url, formContent);
+				httpString = await httpResponse.Content.ReadAsStringAsync();
+			}catch(Exception e){
+				await Task.Run(() => MainActivity.closeAllDialogs());
+				await DisplayAlert("Error", "The transaction could not be sent to the gateway. Reason: " + e.Message, "OK");
+				return;
+			}
 			string result = httpString;
 			Console.WriteLine(result);
 
@@ -909,8 +930,8 @@ namespace quavovo
 
 					if (qs["save_settings"] != null && qs["save_settings"] == "1")
 					{
-						Application.Current.Properties["accountId"] = qs["account_id"] != null ? qs["account_id"] : Application.Current.Properties["accountId"];
-						Application.Current.Properties["secretKey"] = qs["secret_key"] != null ? qs["secret_key"] : Application.Current.Properties["secretKey"];
+						Application.Current.Properties["accountId"] = qs["account_id"] != "" ? qs["account_id"] : Application.Current.Properties["accountId"];
+						Application.Current.Properties["secretKey"] = qs["secret_key"] != "" ? qs["secret_key"] : Application.Current.Properties["secretKey"];
 						if (qs["trans_mode"] != null && qs["trans_mode"] != ""){
 							Application.Current.Properties["transMode"] = (qs["trans_mode"] == "TEST") ? 0 : 1;
 						}
@@ -1203,8 +1224,8 @@ namespace quavovo
 
 						if (qs["save_settings"] != null && qs["save_settings"] == "1")
 						{
-							Application.Current.Properties["accountId"] = qs["account_id"] != null ? qs["account_id"] : Application.Current.Properties["accountId"];
-							Application.Current.Properties["secretKey"] = qs["secret_key"] != null ? qs["secret_key"] : Application.Current.Properties["secretKey"];
+							Application.Current.Properties["accountId"] = qs["account_id"] != "" ? qs["account_id"] : Application.Current.Properties["accountId"];
+							Application.Current.Properties["secretKey"] = qs["secret_key"] != "" ? qs["secret_key"] : Application.Current.Properties["secretKey"];
 							if (qs["trans_mode"] != null && qs["trans_mode"] != ""){
 								Application.Current.Properties["transMode"] = (qs["trans_mode"] == "TEST") ? 0 : 1;
 							}
@@ -1525,6 +1546,7 @@ namespace quavovo
             App.incomingUri = "";
 			amount.Text = "";
 			name.Text = "";
+			company.Text = "";
 			addr1.Text = "";
 			addr2.Text = "";
 			city.Text = "";
@@ -1539,6 +1561,7 @@ namespace quavovo
 			invoiceID.Text = "";
 			comments.Text = "";
             ccNumber.Text = "";
+            cvv2.Text = "";
             expMonth.SelectedIndex = 0;
             expYear.SelectedIndex = 0;
             achAccount.Text = "";

@@ -248,12 +248,10 @@ namespace quavovo.droid
                 else
                 {//IF NO PERMISSIONS
                     // Without coarse location the scan is not started. The method asks for
-                    // permission and then calls itself again to re-check. It does not wait for the
-                    // user's answer, because OnRequestPermissionsResult does nothing.
+                    // permission; OnRequestPermissionsResult connects again once it is granted.
                     try
                     {
                         await TryGetLocationAsync();
-                        ConnectToDevice();
                     }
                     catch (Exception e)
                     {
@@ -297,9 +295,14 @@ namespace quavovo.droid
             MilaRex.Release();
         }
 
-        // Ignores the result; ConnectToDevice re-checks the permission itself after asking for it.
+        // A granted location permission starts the connection that ConnectToDevice left waiting
+        // for it; a refusal leaves the reader unconnected.
         public override async void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
         {
+            if (requestCode == RequestLocationId && grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
+            {
+                ConnectToDevice();
+            }
         }
 
         ///BLUETOOTH NEEDS TO ACCESS FINE LOCATION
@@ -1187,7 +1190,7 @@ namespace quavovo.droid
                 });
 
                 ctr++;
-
+                return;
 
             }
             HideKeyboard(editText);
@@ -1320,10 +1323,13 @@ namespace quavovo.droid
         public static async void closeAllDialogs()
         {
 
-            // Runs the dismiss loop on a thread-pool thread. Because the method is async void,
-            // callers continue right away and ctr is set to 0 only after the loop ends.
+            // Takes the stored dialogs and sets ctr to 0 before it returns, so a dialog shown right
+            // after this call reuses slot 0 and is not dismissed; the dismiss loop then runs on a
+            // thread-pool thread.
             try
             {
+                Dialog[] shown = (Dialog[])dialog.Clone();
+                ctr = 0;
                 // Checks all 20 slots, skips empty ones and dismisses the ones still showing. Any
                 // exception ends the loop quietly.
                 await Task.Run(() =>
@@ -1331,18 +1337,16 @@ namespace quavovo.droid
                     try { 
                     for (int i = 0; i < 20; i++)
                     {//CLOSES ANY OPEN DIALOGS
-                        if (dialog[i] != null)
+                        if (shown[i] != null)
                         {
-                            if (dialog[i].IsShowing)
+                            if (shown[i].IsShowing)
                             {
-                                dialog[i].Dismiss();
+                                shown[i].Dismiss();
                             }
                         }
                     }
                 }catch(Exception e) { }
                 });
-                // Setting ctr to 0 makes the next dialog reuse slot 0.
-                ctr = 0;
             }
             catch (Exception e) { }
         }
