@@ -193,20 +193,21 @@ namespace quavovo.droid
             alert.SetNegativeButton("Cancel", StopDeviceConnect);
 
             //START DIALOG BOX
+            int slot = ctr;
             RunOnUiThread(() =>
             {
                 // Dialogs must be created and shown on the UI thread; errors are swallowed so a
                 // failed dialog does not stop the connection attempt.
                 try
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[slot] = alert.Create();
+                    dialog[slot].Show();
                 }
                 catch(Exception e) { }
                 });
              
-            // The slot is claimed here on the calling thread, while the lambda above fills
-            // dialog[ctr] whenever the UI thread runs it.
+            // The slot is claimed here on the calling thread, and the lambda above fills that
+            // slot whenever the UI thread runs it.
             ctr++;
 
 
@@ -379,10 +380,11 @@ namespace quavovo.droid
                     alert.SetMessage("No reader was found. Please connect a reader and try again");
                     alert.SetPositiveButton("OK", (s, e) => { OKAction(s, e); });
 
+                    int slot = ctr;
                     RunOnUiThread(() =>
                     {
-                        dialog[ctr] = alert.Create();
-                        dialog[ctr].Show();
+                        dialog[slot] = alert.Create();
+                        dialog[slot].Show();
                     });
 
                     ctr++;
@@ -423,10 +425,11 @@ namespace quavovo.droid
                 alert.SetPositiveButton("OK", (s, e) => { OKAction(s, e); });
 
 
+                int noticeSlot = ctr;
                 RunOnUiThread(() =>
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[noticeSlot] = alert.Create();
+                    dialog[noticeSlot].Show();
                 });
 
                 ctr++;
@@ -475,10 +478,11 @@ namespace quavovo.droid
                 // opens the soft keyboard on the UI thread.
                 alert.SetView(editText);
 
+            int slot = ctr;
             RunOnUiThread(() =>
             {
-                dialog[ctr] = alert.Create();
-                dialog[ctr].Show();
+                dialog[slot] = alert.Create();
+                dialog[slot].Show();
                 ShowKeyboard(editText);
             });
 
@@ -515,10 +519,11 @@ namespace quavovo.droid
                     alert.SetMessage("Please connect the reader before continuing");
                     alert.SetPositiveButton("OK", (s, e) => { OKAction(s, e); });
 
+                    int noticeSlot = ctr;
                     RunOnUiThread(() =>
                     {
-                        dialog[ctr] = alert.Create();
-                        dialog[ctr].Show();
+                        dialog[noticeSlot] = alert.Create();
+                        dialog[noticeSlot].Show();
                     });
 
                     ctr++;
@@ -559,10 +564,11 @@ namespace quavovo.droid
                 // the next slot right away.
                 alert.SetView(editText);
 
+                int slot = ctr;
                 RunOnUiThread(() =>
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[slot] = alert.Create();
+                    dialog[slot].Show();
                     ShowKeyboard(editText);
                 });
 
@@ -956,10 +962,11 @@ namespace quavovo.droid
 
                 // The shared builder is not recreated, so buttons or views left from earlier
                 // dialogs also appear in this one.
+                int slot = ctr;
                 RunOnUiThread(() =>
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[slot] = alert.Create();
+                    dialog[slot].Show();
                 });
 
                 ctr++;
@@ -1086,10 +1093,11 @@ namespace quavovo.droid
             // the error dialog.
             alert.SetTitle("Error");
             alert.SetMessage("A timeout has occurred.");
+            int slot = ctr;
             RunOnUiThread(() =>
             {
-                dialog[ctr] = alert.Create();
-                dialog[ctr].Show();
+                dialog[slot] = alert.Create();
+                dialog[slot].Show();
             });
 
             ctr++;
@@ -1151,10 +1159,11 @@ namespace quavovo.droid
                 alert.SetNegativeButton("Cancel", (s1, e1) => { this.CancelSwipe(s1, e1); });
 
 
+                int slot = ctr;
                 RunOnUiThread(() =>
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[slot] = alert.Create();
+                    dialog[slot].Show();
                 });
 
                 ctr++;
@@ -1183,10 +1192,11 @@ namespace quavovo.droid
                 alert.SetMessage("Device Busy");
                 alert.SetNegativeButton("Cancel", (s1, e1) => { this.CancelSwipe(s1, e1); });
 
+                int slot = ctr;
                 RunOnUiThread(() =>
                 {
-                    dialog[ctr] = alert.Create();
-                    dialog[ctr].Show();
+                    dialog[slot] = alert.Create();
+                    dialog[slot].Show();
                 });
 
                 ctr++;
@@ -1295,10 +1305,11 @@ namespace quavovo.droid
                     alert.SetView(null);
 
 
+                    int slot = ctr;
                     RunOnUiThread(() =>
                     {
-                        dialog[ctr] = alert.Create();
-                        dialog[ctr].Show();
+                        dialog[slot] = alert.Create();
+                        dialog[slot].Show();
                     });
 
                     ctr++;
@@ -1362,12 +1373,13 @@ namespace quavovo.droid
             alert.SetMessage("Reading swipe data...");
 
       try { 
+            int slot = ctr;
             RunOnUiThread(() =>
             {
                 try { 
                 alert.SetView(null);
-                dialog[ctr] = alert.Create();
-                dialog[ctr].Show();
+                dialog[slot] = alert.Create();
+                dialog[slot].Show();
                 }
                     catch (Exception e)
                 {
