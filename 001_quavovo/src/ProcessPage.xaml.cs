@@ -270,10 +270,9 @@ namespace quavovo
 			}
 
 
-            HttpResponseMessage httpResponse;
             string httpString;
             try{
-                httpResponse = await http.PostAsync(url,formContent);
+                HttpResponseMessage httpResponse = await http.PostAsync(url,formContent);
                 httpString = await httpResponse.Content.ReadAsStringAsync();
             }catch(Exception e){
                 await Task.Run(() => MainActivity.closeAllDialogs());
@@ -726,10 +725,9 @@ namespace quavovo
 				url = GatewayAddress.Of("https://secure.quavovo.com/interfaces/bp10emu");
 			}
 
-			HttpResponseMessage httpResponse;
 			string httpString;
 			try{
-				httpResponse = await http.PostAsync(url, formContent);
+				HttpResponseMessage httpResponse = await http.PostAsync(url, formContent);
 				httpString = await httpResponse.Content.ReadAsStringAsync();
 			}catch(Exception e){
 				await Task.Run(() => MainActivity.closeAllDialogs());
